@@ -1,0 +1,40 @@
+namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
+{
+    using System.CodeDom.Compiler;
+
+    using CoDIA.BasicDataTypes;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.Services;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.Validators;
+    using CoDIA.Extension.DataTypes.Value;
+    using CoDIA.Extension.EDDDataTypes.Display;
+    using CoDIA.Extension.EDDDataTypes.ListItem;
+    using CoDIA.Extension.EDDDataTypes.UpdateState;
+    using CoDIA.Infrastructure.Annotations;
+    using CoDIA.Infrastructure.Localization;
+    
+    
+    /// <summary>
+    /// Diagnostics menu: three parameters followed by the system info submenu.
+    /// </summary>
+    internal class M_M_EXPERT_M_EDIAG_List : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            // Four slots: three parameters and one submenu.
+            MenuListItem[] MenuListItem_ = new MenuListItem[4];
+            MenuListItem_[0] = new ParameterMenuListItem((uint)0, ((MenuListItemAttribute)(0)), "P_D_ACTMSG");
+            MenuListItem_[1] = new ParameterMenuListItem((uint)0, ((MenuListItemAttribute)(0)), "P_D_LSTMSG");
+            MenuListItem_[2] = new ParameterMenuListItem((uint)0, ((MenuListItemAttribute)(0)), "P_D_LSTBOO");
+            // The help, label and target all name the same menu, so a rename must change all three
+            // strings.
+            MenuListItem_[3] = new MenuMenuListItem((uint)0, ((MenuListItemAttribute)(0)), new CoDIA.BasicDataTypes.DataObjectReferenceValue(new string[] {
+                        "M_M_EXPERT_M_EDIAG_SYSINFO",
+                        "Help"}), new CoDIA.BasicDataTypes.DataObjectReferenceValue(new string[] {
+                        "M_M_EXPERT_M_EDIAG_SYSINFO",
+                        "Label"}), new CoDIA.BasicDataTypes.DataObjectReferenceValue("M_M_EXPERT_M_EDIAG_SYSINFO"));
+            return MenuListItem_;
+        }
+    }
+}

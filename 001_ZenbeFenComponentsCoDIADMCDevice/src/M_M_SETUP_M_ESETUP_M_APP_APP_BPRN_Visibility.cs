@@ -1,0 +1,31 @@
+namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
+{
+    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using CoDIA.Infrastructure.Logging;
+
+    public class M_M_SETUP_M_ESETUP_M_APP_APP_BPRN_Visibility : DeviceAttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            var currentObject = this.DataObject as EDDMenuDataObject;
+            var theDataObject = this.DataObject;
+            var dataObject0 = _arguments[0] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(dataObject0);
+            var formatLabel = new FormatLabel();
+            Log.Debug(this, "M_M_SETUP_M_ESETUP_M_APP_APP_BPRN / Visibility");
+            // Only ocom_RS232 shows the menu; every other option, including values outside the
+            // enumeration, falls to default and hides it.
+            switch ((EN_OptComm_List.Items)dataObject0.Value)
+            {
+                case EN_OptComm_List.Items.ocom_RS232:
+                    currentObject.IsVisible = true;
+                    break;
+
+                default:
+                    currentObject.IsVisible = false;
+                    break;
+            }
+        }
+    }
+}

@@ -1,0 +1,31 @@
+namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
+{
+    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using CoDIA.Infrastructure.Logging;
+
+    public class M_M_SETUP_M_ESETUP_M_INPUTS_M_TEMPX_Visibility : DeviceAttributeDependency
+    {
+        /// <summary>
+        /// Shows the menu only when the first argument equals exactly 1; every other value,
+        /// including 0, hides it.
+        /// </summary>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            var currentObject = this.DataObject as EDDMenuDataObject;
+            var theDataObject = this.DataObject;
+            var dataObject0 = _arguments[0] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(dataObject0);
+            var formatLabel = new FormatLabel();
+            Log.Debug(this, "M_M_SETUP_M_ESETUP_M_INPUTS_M_TEMPX / Visibility");
+            if (dataObject0.Value == 1)
+            {
+                currentObject.IsVisible = true;
+            }
+            else
+            {
+                currentObject.IsVisible = false;
+            }
+        }
+    }
+}

@@ -1,0 +1,85 @@
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.Frameworks.ApplicationBasics;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.Framework.DeviceProtocolSpecific;
+using CoDIA.Extension.Frameworks.DataObjects.PostProcessorUtils;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Types;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Common;
+using CoDIA.Extension.Frameworks.DataObjects.Rules;
+using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.Rules.Templates.Baisc;
+using CoDIA.Extension.Frameworks.DataObjects.Rules.Templates.Basic;
+using CoDIA.Extension.Frameworks.DataObjects.Rules.Templates.EDD.Generic;
+using CoDIA.Extension.DependedObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.Rules.Format;
+using CoDIA.Extension.Frameworks.DataObjects.PostProcessors;
+using CoDIA.Extension.Frameworks.DataObjects.PostProcessors.Conditions;
+using CoDIA.Extension.Frameworks.DataObjects.PostProcessors.Complexe;
+using CoDIA.Extension.Frameworks.DataObjects.PostProcessors.Elemental;
+using CoDIA.Extension.Frameworks.DataObjects.Rules.Templates;
+using PostProcessorUtils = CoDIA.Extension.Frameworks.DataObjects.Primitives.NotMigrated.PostProcessorUtils;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.StandardEnums;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Functions;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Functions.Templates.Complexe;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Functions.Templates.Elemental.Objects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Functions.Templates.PostProcessors.Complexe;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.StandardEnums;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DeviceAccess;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.UILogic;
+
+namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
+{
+		/// <summary>
+		/// Parameter P_OC_CH
+		/// </summary>
+		public partial class DatasetParameterContainer
+		{
+		    /// <summary>
+		    /// Parameter P_OC_CH
+		    /// </summary>
+		    public class P_OC_CH_Container : DataObjectContainerBase
+		    {
+		        /// <summary>
+		        /// Value - Data object for element Value
+		        /// </summary>
+		        [Persistent]      
+		        [CommunicationConfigCDIReadWrite((ushort)32, (ushort)2, Placeholder.Current)]
+		        [DeviceReadableWritable(true, true)]
+		        [Visible]           
+		        [Dependency(typeof(P_OC_CH_ChoiceVisibility), Placeholder.Current, "$.Parameters.P_OC_MODE[{0}].Value", "$.Parameters.P_TA_TARIF[0].Value", "$.Parameters.P_TA_TARIF[1].Value")]
+		        [Dependency(typeof(P_OC_CH_ChoiceText))]
+		        [Dependency(typeof(IsLockedParameter))]
+		        [Dependency(typeof(P_OC_CH_Visibility), Placeholder.Current, "$.Parameters.P_OC_MODE[{0}].Value")]
+		        [Constraint(typeof(EDDEnumValidationRule))]
+		        [DAReadable]
+		        [DAWritable]
+		        [DynamicEDDEnumeratedList(typeof(EN_OC_CH_List))]
+		        [ConstantU8Default((byte)0)]
+		        [ConstantEDDVariableClass(VariableClass.Diagnostic)]
+		        [ConstantLabel("DeviceModelResources", "3823", "98094454-e1e7-42ec-960a-2269e9e1cd85", "Kanal/Wert", "3823")]
+		        [ConstantHelp("DeviceModelResources", "3684", "ff4c49a7-46af-415a-8c8a-05a3a1e24cf6", "Wählen Sie aus, welcher Kanal/Wert am Ausgang ausgegeben werden soll.", "3684")]
+		        [Printable()]
+		        [DynamicEDDVariable]
+		        public EDDEnumerated8DataObject Value = null;
+
+
+		        /// <summary>
+		        /// Default Constructor
+		        /// </summary>
+		        public P_OC_CH_Container()
+		        {
+		        }
+		    }
+		}
+}
