@@ -2,17 +2,17 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 {
     using System.CodeDom.Compiler;
 
-    using CoDIA.BasicDataTypes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Services;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Validators;
-    using CoDIA.Extension.DataTypes.Value;
-    using CoDIA.Extension.EDDDataTypes.Display;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.EDDDataTypes.UpdateState;
-    using CoDIA.Infrastructure.Annotations;
-    using CoDIA.Infrastructure.Localization;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Services;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Validators;
+    using global::CoDIA.Extension.DataTypes.Value;
+    using global::CoDIA.Extension.EDDDataTypes.Display;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.EDDDataTypes.UpdateState;
+    using global::CoDIA.Infrastructure.Annotations;
+    using global::CoDIA.Infrastructure.Localization;
     
     
     /// <summary>
@@ -36,11 +36,11 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             {
                 // The loop index goes both into the first argument and into the element name, so
                 // each entry points at its own record submenu.
-                MenuListItem_[(5 + i)] = new MenuMenuListItem((uint)i, ((MenuListItemAttribute)(0)), new CoDIA.BasicDataTypes.DataObjectReferenceValue(new string[] {
+                MenuListItem_[(5 + i)] = new MenuMenuListItem((uint)i, ((MenuListItemAttribute)(0)), new global::CoDIA.BasicDataTypes.DataObjectReferenceValue(new string[] {
                                 (("M_M_EXPERT_M_APP_APP_BINF_APP_BRCP[" + i) + "].Menu"),
-                                "Help"}), new CoDIA.BasicDataTypes.DataObjectReferenceValue(new string[] {
+                                "Help"}), new global::CoDIA.BasicDataTypes.DataObjectReferenceValue(new string[] {
                                 (("M_M_EXPERT_M_APP_APP_BINF_APP_BRCP[" + i) + "].Menu"),
-                                "Label"}), new CoDIA.BasicDataTypes.DataObjectReferenceValue((("M_M_EXPERT_M_APP_APP_BINF_APP_BRCP[" + i) + "].Menu")));
+                                "Label"}), new global::CoDIA.BasicDataTypes.DataObjectReferenceValue((("M_M_EXPERT_M_APP_APP_BINF_APP_BRCP[" + i) + "].Menu")));
             }
             return MenuListItem_;
         }

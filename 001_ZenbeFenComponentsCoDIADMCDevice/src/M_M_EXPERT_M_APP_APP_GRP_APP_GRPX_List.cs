@@ -2,17 +2,17 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 {
     using System.CodeDom.Compiler;
 
-    using CoDIA.BasicDataTypes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Services;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Validators;
-    using CoDIA.Extension.DataTypes.Value;
-    using CoDIA.Extension.EDDDataTypes.Display;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.EDDDataTypes.UpdateState;
-    using CoDIA.Infrastructure.Annotations;
-    using CoDIA.Infrastructure.Localization;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Services;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Validators;
+    using global::CoDIA.Extension.DataTypes.Value;
+    using global::CoDIA.Extension.EDDDataTypes.Display;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.EDDDataTypes.UpdateState;
+    using global::CoDIA.Infrastructure.Annotations;
+    using global::CoDIA.Infrastructure.Localization;
     
     
     /// <summary>

@@ -1,8 +1,8 @@
 namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 {
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Infrastructure.Logging;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Infrastructure.Logging;
 
     public class M_M_SETUP_M_ESETUP_M_APP_APP_BINF_APP_BRCP_DynamicLabel : DeviceAttributeDependency
     {

@@ -97,7 +97,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
         } // end of Check
 
 
-        public override bool DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override bool DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
 		    DataObjectBase obj = DataObject as DataObjectBase;
             EDDEnumerated8DataObject target = DataObject as EDDEnumerated8DataObject;

@@ -13,7 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 	{
 		protected bool isSet = false;
 
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
 			DataObjectBase obj = DataObject as DataObjectBase;
 			EDDEnumerated8DataObject P_BAT_ACT = DataObject as EDDEnumerated8DataObject;

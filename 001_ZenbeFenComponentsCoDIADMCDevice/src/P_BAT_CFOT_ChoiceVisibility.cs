@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
         } // switch
 		} // GetItemVisibility
 
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
 			EDDEnumerated8DataObject P_BAT_CFOT = DataObject as EDDEnumerated8DataObject;
 

@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
         } // end of Check
 
 
-        public override bool DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override bool DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
 		    DataObjectBase obj = DataObject as DataObjectBase;
             EDDU8DataObject target = DataObject as EDDU8DataObject;

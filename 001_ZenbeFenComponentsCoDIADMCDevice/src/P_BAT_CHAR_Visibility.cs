@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 		private bool InitDecorating = false;
         private bool defaultIsWritable;
 
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
 			DataObjectBase obj = DataObject as DataObjectBase;
 			EDDEnumerated8DataObject P_BAT_CH_PR = _arguments[0] as EDDEnumerated8DataObject;

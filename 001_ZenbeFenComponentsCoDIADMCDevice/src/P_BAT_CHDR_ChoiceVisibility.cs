@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
         {
             EDDEnumerated8DataObject target = DataObject as EDDEnumerated8DataObject;
             Log.Debug(this, "P_BAT_CHDR / ChoiceVisibility");
-            CoDIA.Extension.EDDDataTypes.List.EnumItemsList dataList = new CoDIA.Extension.EDDDataTypes.List.EnumItemsList(target.EnumList.GetCompleteList());
+            global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList dataList = new global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList(target.EnumList.GetCompleteList());
             // Walks the complete list by position so validity is set per index, including items
             // outside the currently offered subset.
             for (int idx = 0; idx < target.EnumList.GlobalCount; idx++)

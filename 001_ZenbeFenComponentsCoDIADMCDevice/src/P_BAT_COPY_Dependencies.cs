@@ -103,7 +103,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
         {
             EDDEnumerated8DataObject target = DataObject as EDDEnumerated8DataObject;
             Log.Debug(this, "P_BAT_COPY / ChoiceVisibility");
-            CoDIA.Extension.EDDDataTypes.List.EnumItemsList dataList = new CoDIA.Extension.EDDDataTypes.List.EnumItemsList(target.EnumList.GetCompleteList());
+            global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList dataList = new global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList(target.EnumList.GetCompleteList());
             for (int idx = 0; idx < target.EnumList.GlobalCount; idx++)
             {
                 bool visibility = GetItemVisibility((int)dataList[idx].Value, target);

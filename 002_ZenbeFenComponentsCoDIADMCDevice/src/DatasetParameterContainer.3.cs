@@ -1,29 +1,29 @@
 namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel {
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework.Container;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework.Module;
-    using CoDIA.Extension.Frameworks.DataObjects.Services;
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDAttributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Description;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Description.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Types;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Types.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Types.Attributes.EDDBase;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Types.TypedEDDVariableClasses;
-    using DataObjects = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Container;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Container.DictionaryEntityContainerClasses;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework.Device;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework.Collection;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes.ValuePropertyLabelID;
-    using CoDIA.Extension.Frameworks.DataObjects.Exceptions;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.RulePackage;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Container;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Module;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Services;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDAttributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Description;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Description.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Types;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Types.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Types.Attributes.EDDBase;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Types.TypedEDDVariableClasses;
+    using DataObjects = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Container;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Container.DictionaryEntityContainerClasses;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Device;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Collection;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ValuePropertyLabelID;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Exceptions;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.RulePackage;
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         /// <summary>
         /// Measuring range of the analog input, at address 22/5, with a default choice of 3.

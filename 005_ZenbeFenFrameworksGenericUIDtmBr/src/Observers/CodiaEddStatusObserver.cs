@@ -2,9 +2,9 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.Observers
 {
 	using System;
 
-	using CoDIA.Extension.DataTypes;
-	using CoDIA.Services.Application.DataAccess;
-    using CoDIA.Infrastructure.DesignByContract;
+	using global::CoDIA.Extension.DataTypes;
+	using global::CoDIA.Services.Application.DataAccess;
+    using global::CoDIA.Infrastructure.DesignByContract;
 
 	using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 	using ZenbeFen.Frameworks.GenericUI.DtmBridge.Observers;

@@ -2,10 +2,10 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.Observers
 {
 	using System;
 
-	using CoDIA.Extension.EDDDataTypes;
-	using CoDIA.BasicDataTypes;
-	using CoDIA.Services.Application.DataAccess;
-    using CoDIA.Infrastructure.DesignByContract;
+	using global::CoDIA.Extension.EDDDataTypes;
+	using global::CoDIA.BasicDataTypes;
+	using global::CoDIA.Services.Application.DataAccess;
+    using global::CoDIA.Infrastructure.DesignByContract;
 
 	using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
     using ZenbeFen.Frameworks.GenericUI.DtmBridge.Observers;

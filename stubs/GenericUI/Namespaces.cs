@@ -1,0 +1,25 @@
+// Stand-in for GenericUI: namespaces that the project imports. A namespace exists in an assembly only with a type in it, hence the markers.
+namespace ZenbeFen.Frameworks.GenericUI.Configuration { internal static class NamespaceMarker { } }
+namespace ZenbeFen.Frameworks.GenericUI.Configuration.Caching { internal static class NamespaceMarker { } }
+namespace ZenbeFen.Frameworks.GenericUI.Configuration.EddDataBase { internal static class NamespaceMarker { } }
+namespace ZenbeFen.Frameworks.GenericUI.Core { internal static class NamespaceMarker { } }
+namespace ZenbeFen.Frameworks.GenericUI.Data.DtmDataTypes { internal static class NamespaceMarker { } }
+namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes { internal static class NamespaceMarker { } }
+namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.MvcAdapters { internal static class NamespaceMarker { } }
+namespace ZenbeFen.Frameworks.GenericUI.DtmDataTypes { internal static class NamespaceMarker { } }
+namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes { internal static class NamespaceMarker { } }
+namespace ZenbeFen.Frameworks.GenericUI.EddEntities { internal static class NamespaceMarker { } }
+namespace ZenbeFen.Frameworks.GenericUI.EddEntities.Properties { internal static class NamespaceMarker { } }
+namespace ZenbeFen.Frameworks.GenericUI.EddEntities.Variables { internal static class NamespaceMarker { } }
+namespace ZenbeFen.Frameworks.GenericUI.EddServices { internal static class NamespaceMarker { } }
+namespace ZenbeFen.Frameworks.GenericUI.Extensions { internal static class NamespaceMarker { } }
+namespace ZenbeFen.Frameworks.GenericUI.GenericInterfaces { internal static class NamespaceMarker { } }
+namespace ZenbeFen.Frameworks.GenericUI.GenericInterfaces.Common { internal static class NamespaceMarker { } }
+namespace ZenbeFen.Frameworks.GenericUI.GenericInterfaces.CustomControl { internal static class NamespaceMarker { } }
+namespace ZenbeFen.Frameworks.GenericUI.GenericInterfaces.EDD { internal static class NamespaceMarker { } }
+namespace ZenbeFen.Frameworks.GenericUI.Logging { internal static class NamespaceMarker { } }
+namespace ZenbeFen.Frameworks.GenericUI.Observers { internal static class NamespaceMarker { } }
+namespace ZenbeFen.Frameworks.GenericUI.Observers.Edd { internal static class NamespaceMarker { } }
+namespace ZenbeFen.Frameworks.GenericUI.Presentation.Components { internal static class NamespaceMarker { } }
+namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls { internal static class NamespaceMarker { } }
+namespace ZenbeFen.Frameworks.GenericUI.Presentation.Messages { internal static class NamespaceMarker { } }
