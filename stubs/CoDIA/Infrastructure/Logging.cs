@@ -17,6 +17,9 @@ namespace CoDIA.Infrastructure.Logging
         {
         }
 
+        /// <summary>Named values that describe the current instance of the owner (e.g. during shutdown).</summary>
+        public LogContext context { get; } = new LogContext();
+
         /// <summary>Which levels are written.</summary>
         public static LogLevels IsEnabledFor { get; } = new LogLevels();
 
@@ -31,6 +34,23 @@ namespace CoDIA.Infrastructure.Logging
         {
             var name = owner is Type type ? type.Name : owner?.GetType().Name;
             Trace.WriteLine(string.Format("{0} [{1}] {2}{3}", level, name, message, exception == null ? "" : ": " + exception.Message));
+        }
+
+        public class LogContext
+        {
+            readonly System.Collections.Generic.Dictionary<string, string> _Values = new System.Collections.Generic.Dictionary<string, string>();
+
+            /// <summary>Sets a named value; an empty value removes it.</summary>
+            public void SetInstanceContext(string name, string value)
+            {
+                lock (_Values)
+                {
+                    if (string.IsNullOrEmpty(value))
+                        _Values.Remove(name);
+                    else
+                        _Values[name] = value;
+                }
+            }
         }
 
         public class LogLevels

@@ -1,0 +1,152 @@
+// Stand-in for GenericUI's EDD data types: access and entity kinds, the attribute value types that
+// observers publish, and the method value and result. Called members only.
+using System;
+
+namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
+{
+    public enum EddAccessType
+    {
+        Unknown,
+        Online,
+        Offline
+    }
+
+    public enum EddEntityType
+    {
+        Variable,
+        Method,
+        Menu,
+        Image,
+        Command,
+        ReferenceVariable,
+        ReferenceArrayVariable,
+        Axis,
+        ResponseCode,
+        GlobalDefinition,
+        Collection,
+        FileAbsEddPath,
+        FileAbsFilePath
+    }
+
+    public enum EddHandlingFlags
+    {
+        ReadWrite,
+        ReadOnly,
+        DisplayOnly,
+        Unchanged
+    }
+
+    public enum EddEntityStatus
+    {
+        Nothing,
+        Normal,
+        Error,
+        NotInstalled,
+        TransientError,
+        NotExecutable
+    }
+
+    [Flags]
+    public enum EddMenuItemQualifiers
+    {
+        Read = 1,
+        Write = 2,
+        Invoke = 4,
+        DateTime = 8,
+        Submenu = 16,
+        Access = 32,
+        PageLayout = 64,
+        Navigate = 128
+    }
+
+    public enum EddWaveFormType
+    {
+    }
+
+    /// <summary>Names an entity (or a file) by reference.</summary>
+    public interface IEddEntityRef
+    {
+        string Reference { get; }
+        EddEntityType EntityType { get; }
+    }
+
+    public interface IEddEnumItem { }
+    public interface IEddMenuItem { }
+    public interface IEddMember { }
+    public interface IEddLineType { }
+    public interface IEddSize { }
+    public interface IEddWaveFormPoint { }
+
+    public interface IEddRangeInterval
+    {
+        object Min { get; }
+        object Max { get; }
+        bool IsValueInRange(object value);
+    }
+
+    public interface IEddVariableType : IComparable
+    {
+    }
+
+    public interface IEddVariableValue : IComparable
+    {
+        object NativeValue { get; }
+        IEddVariableType VariableType { get; }
+    }
+
+    public interface IEddVariableValueConverter { }
+
+    /// <summary>The state of an EDD method; its state names are settled with the bridge's commands.</summary>
+    public class MethodValue
+    {
+        public MethodValue(EMethodState state)
+        {
+            State = state;
+        }
+
+        public EMethodState State { get; set; }
+
+        public enum EMethodState
+        {
+        }
+    }
+
+    public enum eMethodPostAction
+    {
+    }
+
+    /// <summary>The result of an EDD method run and what to do after it.</summary>
+    public class MethodResult
+    {
+        public MethodResult(eMethodPostAction postAction, string result)
+        {
+            PostAction = postAction;
+            Result = result;
+        }
+
+        public eMethodPostAction PostAction { get; }
+        public string Result { get; }
+    }
+}
+
+namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
+{
+    using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
+
+    public class EddEntityRef : IEddEntityRef
+    {
+        public EddEntityRef(string reference, EddEntityType entityType)
+        {
+            Reference = reference;
+            EntityType = entityType;
+        }
+
+        public string Reference { get; }
+        public EddEntityType EntityType { get; }
+
+        public override string ToString()
+        {
+            return Reference;
+        }
+    }
+}
