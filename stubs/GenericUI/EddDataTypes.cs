@@ -1,6 +1,8 @@
 // Stand-in for GenericUI's EDD data types: access and entity kinds, the attribute value types that
-// observers publish, and the method value and result. Called members only.
+// observers publish, the method value and result, and the range interval. Called members only.
 using System;
+using System.Text.RegularExpressions;
+using ZenbeFen.Frameworks.GenericUI.Core;
 
 namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 {
@@ -84,14 +86,33 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
         bool IsValueInRange(object value);
     }
 
+    public enum EddVariableTypeCode
+    {
+        Unknown,
+        Undefined,
+        Password,
+        Integer,
+        UnsignedInteger,
+        ScaledInteger,
+        ScaledUnsignedInteger,
+        BitEnumerated,
+        Enumerated,
+        Reference
+    }
+
     public interface IEddVariableType : IComparable
     {
+        EddVariableTypeCode TypeCode { get; }
+        IEddRangeInterval TypeRange { get; }
+        double ScalingFactor { get; }
+        bool ScalingFactorEnabled { get; }
     }
 
     public interface IEddVariableValue : IComparable
     {
         object NativeValue { get; }
         IEddVariableType VariableType { get; }
+        EddVariableTypeCode VariableTypeCode { get; }
     }
 
     public interface IEddVariableValueConverter { }
@@ -148,5 +169,56 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
         {
             return Reference;
         }
+    }
+
+    /// <summary>
+    /// An interval from Min to Max (a null bound is open); with a Regex, a string value must also
+    /// match it. Intervals compare by their bounds.
+    /// </summary>
+    public class EddRangeInterval : IEddRangeInterval, IComparable
+    {
+        public static readonly EddRangeInterval Empty = new EddRangeInterval(null, null);
+
+        public EddRangeInterval(object min, object max) : this(null, min, max) { }
+
+        public EddRangeInterval(Regex regex, object min, object max)
+        {
+            Regex = regex;
+            Min = min;
+            Max = max;
+        }
+
+        public Regex Regex { get; }
+        public object Min { get; }
+        public object Max { get; }
+
+        public bool IsValueInRange(object value)
+        {
+            if (Regex != null && value is string && !Regex.IsMatch((string)value))
+            {
+                return false;
+            }
+            return (Min == null || GuiHelper.CompareObjects(value, Min) >= 0)
+                && (Max == null || GuiHelper.CompareObjects(value, Max) <= 0);
+        }
+
+        public int CompareTo(object other)
+        {
+            IEddRangeInterval interval = other as IEddRangeInterval;
+            if (interval == null)
+            {
+                return 1;
+            }
+            int result = GuiHelper.CompareObjects(Min, interval.Min);
+            return result != 0 ? result : GuiHelper.CompareObjects(Max, interval.Max);
+        }
+    }
+}
+
+namespace ZenbeFen.Frameworks.GenericUI.Data.FunctionExecution
+{
+    /// <summary>Identifies a running DTM function; a bridge derives its own handle from it.</summary>
+    public class DtmFunctionHandle
+    {
     }
 }
