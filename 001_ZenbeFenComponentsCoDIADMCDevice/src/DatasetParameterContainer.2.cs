@@ -8,6 +8,8 @@ using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Rules;
 
 using CoDIA.Extension.EDDDataTypes;
 

@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 /// by the instance index Placeholder.i, so paths with "{0}" address the same channel, while fixed
 /// indices address specific entries.
 /// </summary>
-public class DatasetParameterContainer : DataObjectContainerBase
+public partial class DatasetParameterContainer : DataObjectContainerBase
 {
     /// <summary>
     /// End of the measuring range for analog input i. Its pair is P_AX_SCALL with the same index,
@@ -52,7 +52,7 @@ public class DatasetParameterContainer : DataObjectContainerBase
         [Dependency(typeof(CalculateKFloatUnitEnumList), Placeholder.i, "$.Parameters.P_AX_DIM[{0}].Value")]
         [DynamicEDDVariable]
         [DynamicUnit]
-        [DeviceReadableWritable(isReadable: true, isWritable: true)]
+        [DeviceReadableWritable(read: true, write: true)]
         [ValueLengthConstraint(8)]
         [CommunicationConfigCDIReadWrite(22, 7, Placeholder.i)]
         [Persistent]
@@ -91,7 +91,7 @@ public class DatasetParameterContainer : DataObjectContainerBase
         [Dependency(typeof(CalculateKFloatUnitEnumList), Placeholder.i, "$.Parameters.P_AX_DIM[{0}].Value")]
         [DynamicEDDVariable]
         [DynamicUnit]
-        [DeviceReadableWritable(isReadable: true, isWritable: true)]
+        [DeviceReadableWritable(read: true, write: true)]
         [ValueLengthConstraint(8)]
         [CommunicationConfigCDIReadWrite(22, 6, Placeholder.i)]
         [Persistent]
@@ -122,7 +122,7 @@ public class DatasetParameterContainer : DataObjectContainerBase
         [DAWritable]
         [Dependency(typeof(P_AX_SIGNL_ChoiceVisibility), "$.Parameters.P_OPT_CVD")]
         [Dependency(typeof(IsLockedParameter))]
-        [DeviceReadableWritable(isReadable: true, isWritable: true)]
+        [DeviceReadableWritable(read: true, write: true)]
         [DynamicEDDVariable]
         [CommunicationConfigCDIReadWrite(22, 0, Placeholder.i)]
         [Persistent]
@@ -211,7 +211,7 @@ public class DatasetParameterContainer : DataObjectContainerBase
         [Dependency(typeof(CalculateKFloatUnitEnumList), Placeholder.i, "$.Parameters.P_AX_DIM[{0}].Value")]
         [DynamicEDDVariable]
         [DynamicUnit]
-        [DeviceReadableWritable(isReadable: true, isWritable: true)]
+        [DeviceReadableWritable(read: true, write: true)]
         [ValueLengthConstraint(8)]
         [CommunicationConfigCDIReadWrite(22, 55, Placeholder.i)]
         [Persistent]
@@ -243,7 +243,7 @@ public class DatasetParameterContainer : DataObjectContainerBase
         [Dependency(typeof(CalculateKFloatUnitEnumList), Placeholder.i, "$.Parameters.P_AX_DIM[{0}].Value")]
         [DynamicEDDVariable]
         [DynamicUnit]
-        [DeviceReadableWritable(isReadable: true, isWritable: true)]
+        [DeviceReadableWritable(read: true, write: true)]
         [ValueLengthConstraint(8)]
         [CommunicationConfigCDIReadWrite(22, 52, Placeholder.i)]
         [Persistent]
@@ -277,7 +277,7 @@ public class DatasetParameterContainer : DataObjectContainerBase
         [Dependency(typeof(CalculateKFloatUnitEnumList), "$.Parameters.P_DIM_RES")]
         [DynamicEDDVariable]
         [DynamicUnit]
-        [DeviceReadableWritable(isReadable: true, isWritable: true)]
+        [DeviceReadableWritable(read: true, write: true)]
         [ValueLengthConstraint(8)]
         [CommunicationConfigCDIReadWrite(51, 104, Placeholder.i)]
         [Persistent]
@@ -312,7 +312,7 @@ public class DatasetParameterContainer : DataObjectContainerBase
         [DAWritable]
         [DynamicEDDVariable]
         [DynamicUnit]
-        [DeviceReadableWritable(isReadable: true, isWritable: true)]
+        [DeviceReadableWritable(read: true, write: true)]
         [ValueLengthConstraint(8)]
         [CommunicationConfigCDIReadWrite(51, 9, Placeholder.i)]
         [Persistent]

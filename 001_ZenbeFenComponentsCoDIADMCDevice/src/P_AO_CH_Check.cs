@@ -44,9 +44,9 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 		{
 			DataObjectBase DataObject = base.DataObject as DataObjectBase;
 			EDDEnumerated8DataObject target = base.DataObject as EDDEnumerated8DataObject;
-			EDDEnumerated8DataObject BV_OPT_AO = CheckArgument(_arguments[0], calcInfo) as EDDEnumerated8DataObject;
+			EDDEnumerated8DataObject BV_OPT_AO = _arguments[0] as EDDEnumerated8DataObject;
 
-			CheckArgument(BV_OPT_AO, calcInfo);
+			calcInfo.CheckArgument(BV_OPT_AO);
 			DeviceGetterSetter gs = new DeviceGetterSetter(DataObject);
 
 			Log.Debug(owner: this, message: "P_AO_CH / Check");

@@ -123,7 +123,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 				
 				if (text != null)
 				{
-					fmt.ReplaceItemText(target: target, index: i, text: text);
+					fmt.ReplaceItemText(target: target, index: i, ls: text);
 				}
 			}
 		}

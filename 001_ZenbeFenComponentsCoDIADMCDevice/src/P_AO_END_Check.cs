@@ -31,9 +31,9 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 		{
 			DataObjectBase DataObject = base.DataObject as DataObjectBase;
 			KFloat32DataObject target = base.DataObject as KFloat32DataObject;
-			KFloat32DataObject BV_AO_START = CheckArgument(_arguments[0], calcInfo) as KFloat32DataObject;
+			KFloat32DataObject BV_AO_START = _arguments[0] as KFloat32DataObject;
 
-			CheckArgument(BV_AO_START, calcInfo);
+			calcInfo.CheckArgument(BV_AO_START);
 			DeviceGetterSetter gs = new DeviceGetterSetter(DataObject);
 
 			Log.Debug(owner: this, message: "P_AO_END / Check");

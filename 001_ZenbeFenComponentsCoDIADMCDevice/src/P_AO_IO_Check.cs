@@ -32,9 +32,9 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 		{
 			DataObjectBase DataObject = base.DataObject as DataObjectBase;
 			KFloat32DataObject target = base.DataObject as KFloat32DataObject;
-			KFloat32DataObject BV_AO_IU = CheckArgument(_arguments[0], calcInfo) as KFloat32DataObject;
+			KFloat32DataObject BV_AO_IU = _arguments[0] as KFloat32DataObject;
 
-			CheckArgument(BV_AO_IU, calcInfo);
+			calcInfo.CheckArgument(BV_AO_IU);
 			DeviceGetterSetter gs = new DeviceGetterSetter(DataObject);
 
 			Log.Debug(owner: this, message: "P_AO_IO / Check");

@@ -32,9 +32,9 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 		{
 			DataObjectBase DataObject = base.DataObject as DataObjectBase;
 			KFloat32DataObject target = base.DataObject as KFloat32DataObject;
-			KFloat32DataObject BV_AO_IO = CheckArgument(_arguments[0], calcInfo) as KFloat32DataObject;
+			KFloat32DataObject BV_AO_IO = _arguments[0] as KFloat32DataObject;
 
-			CheckArgument(BV_AO_IO, calcInfo);
+			calcInfo.CheckArgument(BV_AO_IO);
 			DeviceGetterSetter gs = new DeviceGetterSetter(DataObject);
 
 			Log.Debug(owner: this, message: "P_AO_IU / Check");

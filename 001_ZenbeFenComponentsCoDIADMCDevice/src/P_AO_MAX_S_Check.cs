@@ -32,9 +32,9 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 		{
 			DataObjectBase DataObject = base.DataObject as DataObjectBase;
 			EDDU8DataObject target = base.DataObject as EDDU8DataObject;
-			EDDU8DataObject BV_AO_MAX_E = CheckArgument(_arguments[0], calcInfo) as EDDU8DataObject;
+			EDDU8DataObject BV_AO_MAX_E = _arguments[0] as EDDU8DataObject;
 
-			CheckArgument(BV_AO_MAX_E, calcInfo);
+			calcInfo.CheckArgument(BV_AO_MAX_E);
 			DeviceGetterSetter gs = new DeviceGetterSetter(DataObject);
 
 			Log.Debug(owner: this, message: "P_AO_MAX_S / Check");

@@ -110,10 +110,9 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
            // Loops over the 30 target quantity indices, 0 to 29.
            for (ushort i = 0; i < 30; i++)
            {
-               // The test depends only on this object's instance number, not on i, so either all
-               // 30 indices are zeroed or none are. Example: with a maximum of 2, instance 3 has
-               // all 30 set to 0, while instances 1 and 2 are left unchanged.
-               if ( self.LocalInstanceNumber > P_BAT_MAX_USE.Value )
+               // Index i is recipe i + 1. Example: with a maximum of 2, recipes 3 to 30 are set
+               // to 0, while recipes 1 and 2 are left unchanged.
+               if ( i >= P_BAT_MAX_USE.Value )
                {
                    dataAccess.SetValue("P_BAT_DQNT", i, 0.0f, 0); // Set all scale target points to 0 if instance is bigger than P_BAT_MAX_USE
                }

@@ -60,8 +60,8 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel {
       
     }
     public override bool DoCalculate(CalcInfo calcInfo) {
-      var target = BaseDataObject as DataObjectBase;
-			var targetAsEDD = BaseDataObject as EDDEnumerated8DataObject;
+      var target = DataObject as DataObjectBase;
+			var targetAsEDD = DataObject as EDDEnumerated8DataObject;
       var BV_BAT_1SR = _arguments[0] as EDDEnumerated8DataObject;
       var BV_BAT_2SR = _arguments[1] as EDDEnumerated8DataObject;
       var BV_BAT_ACT = _arguments[2] as EDDEnumerated8DataObject;
