@@ -29,18 +29,15 @@ namespace CoDIA.BasicDataTypes
 
         public DataObjectReferenceValue(string path, string property)
         {
-            Paths = new[] { path };
+            Path = path;
             Property = property;
         }
 
-        public DataObjectReferenceValue(string[] paths)
-        {
-            Paths = paths;
-        }
+        /// <summary>The path, optionally followed by the property: { path[, property] }.</summary>
+        public DataObjectReferenceValue(string[] pathAndProperty)
+            : this(pathAndProperty[0], pathAndProperty.Length > 1 ? pathAndProperty[1] : null) { }
 
-        public string[] Paths { get; }
-
-        public string Path { get { return Paths.Length > 0 ? Paths[0] : null; } }
+        public string Path { get; }
 
         /// <summary>Property of the referenced object ("Label", "Help"); null for the object itself.</summary>
         public string Property { get; }
