@@ -106,6 +106,15 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             ai1_Pulse_IB_IC = 3,
             ai1_Pulse_ID_IE = 4,
             ai1_Pulse_I = 5,
+            /// <summary>
+            /// Signal kinds of the RA33 flow input that this list does not offer; the menu rules name
+            /// them, and no entry of GetList carries their codes.
+            /// </summary>
+            ai1_Receiver = 6,
+            ai1_OnOff_IB_IC = 7,
+            ai1_OnOff_I = 8,
+            ai1_Flow_Fwd_Rev = 9,
+            ai1_Flow_Net = 11,
         }
         
         /// <summary>

@@ -42,6 +42,11 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
         case EN_SignalAnalog1_List.Items.ai1_Off:
         case EN_SignalAnalog1_List.Items.ai1_Pulse_IB_IC:
         case EN_SignalAnalog1_List.Items.ai1_Pulse_I:    
+        case EN_SignalAnalog1_List.Items.ai1_Receiver:
+        case EN_SignalAnalog1_List.Items.ai1_OnOff_IB_IC:
+        case EN_SignalAnalog1_List.Items.ai1_OnOff_I:
+        case EN_SignalAnalog1_List.Items.ai1_Flow_Fwd_Rev:
+        case EN_SignalAnalog1_List.Items.ai1_Flow_Net:
         case EN_SignalAnalog1_List.Items.ai1_4_20mA_DPFlow:
         default:
         {
