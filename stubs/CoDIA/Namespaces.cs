@@ -207,6 +207,7 @@ namespace CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAcces
 namespace CoDIA.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService { internal static class NamespaceMarker { } }
 namespace CoDIA.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService.FunctionExecutionClientData { internal static class NamespaceMarker { } }
 namespace CoDIA.Services.Implementation.Clients.Application.UserInteraction.MessagingService { internal static class NamespaceMarker { } }
+namespace CoDIA.Services.Implementation.Clients.Core { internal static class NamespaceMarker { } }
 namespace CoDIA.Services.Implementation.ServiceData.Application.UserInteraction.FunctionExecutionService { internal static class NamespaceMarker { } }
 namespace CoDIA.Services.Infrastructure.Base.TimerService { internal static class NamespaceMarker { } }
 namespace CoDIA.Services.Logging { internal static class NamespaceMarker { } }
