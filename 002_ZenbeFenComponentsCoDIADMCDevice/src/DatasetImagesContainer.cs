@@ -18,4 +18,10 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Internal;
 using ZenbeFen.Components.CoDIA.DMC.DeviceModel;
 namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 {
+    /// <summary>
+    /// Images of the dataset (for the identification area). RS33 names none, so the container is empty.
+    /// </summary>
+    public class DatasetImagesContainer : DataObjectContainerBase
+    {
+    }
 }

@@ -40,7 +40,7 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
             [Visible]
             [Persistent]
             [DAWritable]
-            [Constraint(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule))]
+            [Constraint(typeof(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.EDDEnumValidationRule))]
             [ConstantU8Default(0)]
             [Dependency(typeof(IsLockedParameter))]
             [ConstantHelp("DeviceModelResources", "2090", "8c868de0-9bc1-4f91-892a-1ff81d9fda52", "Funktion des Relais:Öffner: im Ruhezustand ist das Relais geschlossen (Maximum Sicherheit).Schließer: im Ruhezustand ist das Relais geöffnet.", "2090")]
@@ -82,7 +82,7 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
             /// </summary>
             [CommunicationConfigCDIReadWrite(33, 0, Placeholder.Placeholder1)]
             [ConstantEDDVariableClass(global::CoDIA.Extension.EDDDataTypes.VariableClass.eDTDiagnostic)]
-            [Constraint(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule))]
+            [Constraint(typeof(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.EDDEnumValidationRule))]
             [ConstantU8Default(0)]
             [DeviceReadableWritable(true, true)]
             [Dependency(typeof(IsLockedParameter))]
@@ -137,7 +137,7 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
             /// </summary>
             [CommunicationConfigCDIReadWrite(44, 4, Placeholder.Placeholder1)]
             [ConstantEDDVariableClass(global::CoDIA.Extension.EDDDataTypes.VariableClass.eDTDiagnostic)]
-            [Constraint(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule))]
+            [Constraint(typeof(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.EDDEnumValidationRule))]
             [Constraint(typeof(P_SA_ST_M_Check))]
             [ConstantU8Default(0)]
             [DeviceReadableWritable(true, true)]
@@ -233,7 +233,7 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
             [Visible]
             [Persistent]
             [DAWritable]
-            [global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ValueLengthConstraint(10)]
+            [global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ValueLengthConstraint(10)]
             [ConstantHelp("DeviceModelResources", "3707", "4a4326a5-52a0-4394-9dab-b4a42813b6da", "Geben Sie den Grenzwert ein, bei welchem der Tarifzähler aktiviert wird, d.h. den Energie- bzw. Massefluss aufsummiert.", "3707")]
             public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat64DataObject Value = null;
         }
@@ -248,7 +248,7 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
             /// </summary>
             [CommunicationConfigCDIReadWrite(43, 0, Placeholder.Placeholder1)]
             [ConstantEDDVariableClass(global::CoDIA.Extension.EDDDataTypes.VariableClass.eDTDiagnostic)]
-            [Constraint(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule))]
+            [Constraint(typeof(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.EDDEnumValidationRule))]
             [Constraint(typeof(P_TA_TARIF_Check), "$.Parameters.P_OPT_TARF")]
             [ConstantU8Default(0)]
             [DeviceReadableWritable(true, true)]

@@ -1,5 +1,6 @@
 namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel 
 {
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
         /// <summary>
@@ -13,7 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             /// the lock state.
             /// </summary>
             [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(1)]
-            [global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule))]
+            [global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.EDDEnumValidationRule))]
             [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "507", "394b8af7-9661-46e0-ac89-cac69be9c307", "Anzahl der Nachkommastellen für die Anzeige.", "507")]
             [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.PersistentAttribute()]
             [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "676", "91ea2672-3bcd-4efb-ada3-e550185cf502", "Nachkommastellen", "676")]
@@ -51,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             [global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
             [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(1)]
             [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.PersistentAttribute()]
-            [global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule))]
+            [global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.EDDEnumValidationRule))]
             [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "3621", "1b6cdad5-7993-4f76-ac82-a7e65376f439", "Legen Sie fest, ob ein Widerstandsthermometer in 3- oder 4-Leitertechnik angeschlossen ist.", "3621")]
             [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "3036", "953fcd76-5d4d-4ff1-9310-ac866a141e5b", "Anschlussart", "3036")]
             [global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(EN_RTD_Connection_List))]
@@ -80,7 +81,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             [global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(global::CoDIA.Extension.EDDDataTypes.VariableClass.Calculated)]
             [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.PrintableAttribute()]
             [global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
-            [global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ValueLengthConstraint(12)]
+            [global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ValueLengthConstraint(12)]
             [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(0.0039083f)]
             [global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule))]
             [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "3818", "d093e498-1bd2-4ae2-9a21-59e805007c49", "Geben Sie den Koeffizienten A laut Kalibrierdatenblatt ein.", "3818")]
@@ -104,7 +105,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "3820", "10afb3a6-f24d-40fc-83ad-46e8504b8c38", "Geben Sie den Koeffizienten B laut Kalibrierdatenblatt ein.", "3820")]
             [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute("DeviceModelResources", "3819", "9f35ac8b-b538-4abe-9075-2dc133812d5e", "Koeffizient B", "3819")]
             [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(-5.775E-07f)]
-            [global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ValueLengthConstraint(12)]
+            [global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ValueLengthConstraint(12)]
             [global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDVariableAttribute()]
             [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DAWritableAttribute()]
             [global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DAReadableAttribute()]
@@ -125,7 +126,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             /// significant digits can show in a 12-character field. Written as "-4.183E-12", it
             /// takes 10 characters.
             /// </summary>
-            [global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ValueLengthConstraint(12)]
+            [global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ValueLengthConstraint(12)]
             [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(-4.183E-12f)]
             [global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule))]
             [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "3822", "3a1b8622-9117-4ae6-ba43-15f9b4ca5487", "Geben Sie den Koeffizienten C laut Kalibrierdatenblatt ein.", "3822")]
@@ -153,9 +154,9 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             /// is 100 with byte 0. Edits are checked by KFloat32MinMaxRule, not FloatMinMaxRule.
             /// </summary>
             [global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
-            [global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ValueLengthConstraint(8)]
+            [global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ValueLengthConstraint(8)]
             [global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantKFloat32DefaultAttribute(100f, (byte)0)]
-            [global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.KFloat32MinMaxRule))]
+            [global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.KFloat32MinMaxRule))]
             [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "$.Parameters.P_800_Unit", "a42b61c0-faa4-4ee4-b591-0f2aa5eb58d5", "Ohm", "-1")]
             [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "3678", "ad50cfa2-eaa9-4181-89c2-4b91dfcff49f", "Geben Sie den Koeffizienten R0 laut Kalibrierdatenblatt ein.", "3678")]
             [global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDVariableAttribute()]
@@ -186,7 +187,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             [global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(global::CoDIA.Extension.EDDDataTypes.VariableClass.Calculated)]
             [global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule))]
             [global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
-            [global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ValueLengthConstraint(5)]
+            [global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ValueLengthConstraint(5)]
             [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(0f)]
             [global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDDisplayFormatAttribute("5.1f")]
             [global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditFormatAttribute("5.1f")]
@@ -220,7 +221,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             /// </summary>
             [global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_AX_DEFVL_Visibility), global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Self, new string[] { "$.Parameters.P_AX_SIGNL[{0}].Value" })]
             [global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantKFloat32DefaultAttribute(0f, (byte)0)]
-            [global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.KFloat32MinMaxRule))]
+            [global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.KFloat32MinMaxRule))]
             [global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(CalculateKFloatUnitEnumList), global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Self, new string[] { "$.Parameters.P_AX_DIM[{0}].Value" })]
             [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute()]
             [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "4150", "673d665e-39c8-4281-a6bf-6890d8fc0bb1", "Beim Temperatureingang: Geben Sie einen festen Temperaturwert vor, mit dem das Gerät rechnen soll.Beim Druckeingang: Geben Sie einen festen Druckwert vor, mit dem das Gerät rechnen soll.", "4150")]
@@ -235,7 +236,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             [global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(global::CoDIA.Extension.EDDDataTypes.VariableClass.Calculated)]
             [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.PrintableAttribute()]
             [global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
-            [global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ValueLengthConstraint(8)]
+            [global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ValueLengthConstraint(8)]
             public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject Value = null;
         }
         /// <summary>
@@ -259,7 +260,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             [global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true)]
             [global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(22, 3, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Self)]
             [global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(global::CoDIA.Extension.EDDDataTypes.VariableClass.Calculated)]
-            [global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule))]
+            [global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.EDDEnumValidationRule))]
             [global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.VisibleAttribute()]
             [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(0)]
             [global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(EN_AnalogX_List))]

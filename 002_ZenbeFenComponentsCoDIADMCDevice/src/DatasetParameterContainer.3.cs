@@ -1,4 +1,5 @@
 namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel {
+    using global::CoDIA.Extension.EDDDataTypes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Container;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Module;
@@ -85,7 +86,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel {
             [DependencyAttribute(typeof(P_AX_SCALH_PostEditAction), Placeholder.DollarThis, "$.Parameters.P_AX_IO[{0}].Value", "$.Parameters.P_AX_SO[{0}].Value")]
             [DependencyAttribute(typeof(P_AX_SCALL_Visibility), Placeholder.DollarThis, "$.Parameters.P_AX_SIGNL[{0}].Value")]
             [DependencyAttribute(typeof(CalculateKFloatUnitEnumList), Placeholder.DollarThis, "$.Parameters.P_AX_DIM[{0}].Value")]
-            [DataObjects.Constraints.ValueLengthConstraint(8)]
+            [ValueLengthConstraint(8)]
             [ConstraintAttribute(typeof(KFloat32MinMaxRule))]
             [ConstraintAttribute(typeof(P_AX_SCALH_Check), Placeholder.DollarThis, "$.Parameters.P_AX_SCALL[{0}].Value")]
             [DeviceReadableWritableAttribute(true, true)]
@@ -115,7 +116,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel {
             [DependencyAttribute(typeof(P_AX_SCALL_PostEditAction), Placeholder.DollarThis, "$.Parameters.P_AX_IU[{0}].Value", "$.Parameters.P_AX_SU[{0}].Value")]
             [DependencyAttribute(typeof(P_AX_SCALL_Visibility), Placeholder.DollarThis, "$.Parameters.P_AX_SIGNL[{0}].Value")]
             [DependencyAttribute(typeof(CalculateKFloatUnitEnumList), Placeholder.DollarThis, "$.Parameters.P_AX_DIM[{0}].Value")]
-            [DataObjects.Constraints.ValueLengthConstraint(8)]
+            [ValueLengthConstraint(8)]
             [ConstraintAttribute(typeof(KFloat32MinMaxRule))]
             [ConstraintAttribute(typeof(P_AX_SCALL_Check), Placeholder.DollarThis, "$.Parameters.P_AX_SCALH[{0}].Value")]
             [DeviceReadableWritableAttribute(true, true)]
@@ -171,7 +172,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel {
             [VisibleAttribute()]
             [DependencyAttribute(typeof(IsLockedParameter))]
             [DependencyAttribute(typeof(CalculateKFloatUnitEnumList), Placeholder.DollarThis, "$.Parameters.P_AX_DIM[{0}].Value")]
-            [DataObjects.Constraints.ValueLengthConstraint(8)]
+            [ValueLengthConstraint(8)]
             [ConstraintAttribute(typeof(KFloat32MinMaxRule))]
             [ConstraintAttribute(typeof(P_AX_SO_Check), Placeholder.DollarThis, "$.Parameters.P_AX_SCALH[{0}].Value", "$.Parameters.P_AX_SCALL[{0}].Value", "$.Parameters.P_AX_SU[{0}].Value")]
             [DeviceReadableWritableAttribute(true, true)]
@@ -199,7 +200,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel {
             [VisibleAttribute()]
             [DependencyAttribute(typeof(IsLockedParameter))]
             [DependencyAttribute(typeof(CalculateKFloatUnitEnumList), Placeholder.DollarThis, "$.Parameters.P_AX_DIM[{0}].Value")]
-            [DataObjects.Constraints.ValueLengthConstraint(8)]
+            [ValueLengthConstraint(8)]
             [ConstraintAttribute(typeof(KFloat32MinMaxRule))]
             [ConstraintAttribute(typeof(P_AX_SU_Check), Placeholder.DollarThis, "$.Parameters.P_AX_SCALH[{0}].Value", "$.Parameters.P_AX_SCALL[{0}].Value", "$.Parameters.P_AX_SO[{0}].Value")]
             [DeviceReadableWritableAttribute(true, true)]

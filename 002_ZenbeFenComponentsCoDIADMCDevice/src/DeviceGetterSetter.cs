@@ -160,7 +160,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             SetValue("P_GP_KIND2", 5, (byte)4);
             SetValue("P_GP_VAL3", 5, (byte)0);
             SetValue("P_GP_KIND3", 5, (byte)4);
-            SetValue("P_SA_ST_M", 1, (byte)EN_FormatLabel_List.Items.Memosens);
+            SetValue("P_SA_ST_M", 1, (byte)EN_Month2_List.Items.mnth_January);
             // P_MB_CNT is set to 5, which matches the five fieldbus slots 0 to 4 preset with
             // non-zero values below.
             SetValue("P_MB_CNT", 0, (byte)5);
@@ -208,47 +208,47 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             {
                 case (byte)EN_AnalogX_List.Items.dax_Celsius:
                     // Each range has a narrow and a wide form; the form is kept and only the unit
-                    // is switched. For example, RangeInfF becomes RangeInfC when the unit is
+                    // is switched. For example, tr_Pt100_full_F becomes tr_Pt100_full_C when the unit is
                     // Celsius.
                     switch (prev_range)
                     {
-                        case (byte)EN_ChannelX_List.RangeInC:
+                        case (byte)EN_TempRange_List.Items.tr_Pt100_exact_C:
                             break;
-                        case (byte)EN_ChannelX_List.RangeInF:
-                        case (byte)EN_ChannelX_List.RangeInK:
-                            SetValue("P_AX_RANGE", (ushort)offset, (byte)EN_ChannelX_List.RangeInC);
+                        case (byte)EN_TempRange_List.Items.tr_Pt100_exact_F:
+                        case (byte)EN_TempRange_List.Items.tr_Pt100_exact_K:
+                            SetValue("P_AX_RANGE", (ushort)offset, (byte)EN_TempRange_List.Items.tr_Pt100_exact_C);
                             break;
-                        case (byte)EN_ChannelX_List.RangeInfF:
-                        case (byte)EN_ChannelX_List.RangeInfK:
-                            SetValue("P_AX_RANGE", (ushort)offset, (byte)EN_ChannelX_List.RangeInfC);
+                        case (byte)EN_TempRange_List.Items.tr_Pt100_full_F:
+                        case (byte)EN_TempRange_List.Items.tr_Pt100_full_K:
+                            SetValue("P_AX_RANGE", (ushort)offset, (byte)EN_TempRange_List.Items.tr_Pt100_full_C);
                             break;
                     }
                     break;
                 case (byte)EN_AnalogX_List.Items.dax_Fahrenheit:
                     switch (prev_range)
                     {
-                        case (byte)EN_ChannelX_List.RangeInC:
-                        case (byte)EN_ChannelX_List.RangeInK:
-                            SetValue("P_AX_RANGE", (ushort)offset, (byte)EN_ChannelX_List.RangeInF);
+                        case (byte)EN_TempRange_List.Items.tr_Pt100_exact_C:
+                        case (byte)EN_TempRange_List.Items.tr_Pt100_exact_K:
+                            SetValue("P_AX_RANGE", (ushort)offset, (byte)EN_TempRange_List.Items.tr_Pt100_exact_F);
                             break;
-                        case (byte)EN_ChannelX_List.RangeInfC:
-                        case (byte)EN_ChannelX_List.RangeInfK:
-                            SetValue("P_AX_RANGE", (ushort)offset, (byte)EN_ChannelX_List.RangeInfF);
+                        case (byte)EN_TempRange_List.Items.tr_Pt100_full_C:
+                        case (byte)EN_TempRange_List.Items.tr_Pt100_full_K:
+                            SetValue("P_AX_RANGE", (ushort)offset, (byte)EN_TempRange_List.Items.tr_Pt100_full_F);
                             break;
                     }
                     break;
                 case (byte)EN_AnalogX_List.Items.dax_Kelvin:
                     switch (prev_range)
                     {
-                        case (byte)EN_ChannelX_List.RangeInfK:
+                        case (byte)EN_TempRange_List.Items.tr_Pt100_full_K:
                             break;
-                        case (byte)EN_ChannelX_List.RangeInC:
-                        case (byte)EN_ChannelX_List.RangeInF:
-                            SetValue("P_AX_RANGE", (ushort)offset, (byte)EN_ChannelX_List.RangeInK);
+                        case (byte)EN_TempRange_List.Items.tr_Pt100_exact_C:
+                        case (byte)EN_TempRange_List.Items.tr_Pt100_exact_F:
+                            SetValue("P_AX_RANGE", (ushort)offset, (byte)EN_TempRange_List.Items.tr_Pt100_exact_K);
                             break;
-                        case (byte)EN_ChannelX_List.RangeInfF:
-                        case (byte)EN_ChannelX_List.RangeInfC:
-                            SetValue("P_AX_RANGE", (ushort)offset, (byte)EN_ChannelX_List.RangeInfK);
+                        case (byte)EN_TempRange_List.Items.tr_Pt100_full_F:
+                        case (byte)EN_TempRange_List.Items.tr_Pt100_full_C:
+                            SetValue("P_AX_RANGE", (ushort)offset, (byte)EN_TempRange_List.Items.tr_Pt100_full_K);
                             break;
                     }
                     break;
@@ -260,27 +260,27 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             // decimals of .15.
             switch (prev_range)
             {
-                case (byte)EN_ChannelX_List.RangeInC:
+                case (byte)EN_TempRange_List.Items.tr_Pt100_exact_C:
                     SetValue("P_AX_SCALL", offset, (float) -200, (byte)0);
                     SetValue("P_AX_SCALH", offset, (float) 300, (byte)0);
                     break;
-                case (byte)EN_ChannelX_List.RangeInF:
+                case (byte)EN_TempRange_List.Items.tr_Pt100_exact_F:
                     SetValue("P_AX_SCALL", offset, (float) -328, (byte)0);
                     SetValue("P_AX_SCALH", offset, (float) 572, (byte)0);
                     break;
-                case (byte)EN_ChannelX_List.RangeInK:
+                case (byte)EN_TempRange_List.Items.tr_Pt100_exact_K:
                     SetValue("P_AX_SCALL", offset, (float) 73.15, (byte)2);
                     SetValue("P_AX_SCALH", offset, (float) 573.15, (byte)2);
                     break;
-                case (byte)EN_ChannelX_List.RangeInfC:
+                case (byte)EN_TempRange_List.Items.tr_Pt100_full_C:
                     SetValue("P_AX_SCALL", offset, (float) -200, (byte)0);
                     SetValue("P_AX_SCALH", offset, (float) 600, (byte)0);
                     break;
-                case (byte)EN_ChannelX_List.RangeInfF:
+                case (byte)EN_TempRange_List.Items.tr_Pt100_full_F:
                     SetValue("P_AX_SCALL", offset, (float) -328, (byte)0);
                     SetValue("P_AX_SCALH", offset, (float) 1112, (byte)0);
                     break;
-                case (byte)EN_ChannelX_List.RangeInfK:
+                case (byte)EN_TempRange_List.Items.tr_Pt100_full_K:
                     SetValue("P_AX_SCALL", offset, (float) 73.15, (byte)2);
                     SetValue("P_AX_SCALH", offset, (float) 873.15, (byte)2);
                     break;

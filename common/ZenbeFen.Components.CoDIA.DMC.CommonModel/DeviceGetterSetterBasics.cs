@@ -60,6 +60,11 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             dataObject.Value = new global::CoDIA.BasicDataTypes.KFloat32(value, dataObject.Value.Decimals);
         }
 
+        public void SetValue(KFloat32DataObject dataObject, float value, int decimals)
+        {
+            dataObject.Value = new global::CoDIA.BasicDataTypes.KFloat32(value, (byte)decimals);
+        }
+
         /// <summary>Sets a text parameter to its default text with "%%d" replaced by the number.</summary>
         public void SetDefaultValue(string name, int index, int number)
         {

@@ -181,6 +181,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     {
         public ValueLengthConstraintAttribute(int length) { Length = length; }
 
+        public ValueLengthConstraintAttribute(uint length) { Length = (int)length; }
+
         public int Length { get; }
     }
 
@@ -221,8 +223,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     public sealed class ConstantEDDMenuAttribute : Attribute { }
 
     public sealed class EDDMenuConstraintAttribute : Attribute { }
-
-    public sealed class NoConstraintsAttribute : Attribute { }
 
     /// <summary>The root of a menu tree.</summary>
     public sealed class ConstantEDDMenuEntryRootAttribute : Attribute { }

@@ -42,7 +42,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         Int,
         Current,
         OneBasedIndex,
-        ZeroBasedIndex
+        ZeroBasedIndex,
+        ThisOccurrenceIndexPlaceholder
     }
 
     public class DataObjectContainerBase
@@ -54,7 +55,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public int LocalInstanceNumber { get; internal set; }
     }
 
-    public abstract class DataObjectBase : SyncPublisherBase
+    public abstract class DataObjectBase : ProfileDataObject
     {
         bool _isVisible;
         bool _isDeviceWritable;

@@ -38,7 +38,7 @@ namespace CoDIA.Extension.EDDDataTypes.List
     {
         readonly IEnumListItem[] _items;
 
-        public EnumItemsList(IEnumListItem[] items)
+        public EnumItemsList(params IEnumListItem[] items)
         {
             _items = items;
         }

@@ -1,0 +1,44 @@
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.Frameworks.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
+{
+  /// <summary>
+  /// Shows this menu only when the argument's raw value is exactly 6. Every other value hides it.
+  /// </summary>
+  public class M_M_EXPERT_M_INPUTS_M_TEMPX_AX_CVD_Visibility : DeviceAttributeDependency
+  {
+    #region DeviceAttributeDependency Members
+
+    public override void DoCalculate(CalcInfo calcInfo)
+    {
+      // The stuff of our DataObject
+      EDDMenuDataObject _this = this.DataObject as EDDMenuDataObject;
+      EDDContainerDataObject _parent = this.DataObject as EDDContainerDataObject;
+      
+      // The stuff of our arguments
+      EDDEnumerated8DataObject MenuItem0 = _arguments[0] as EDDEnumerated8DataObject;
+      calcInfo.CheckArgument(MenuItem0);
+      // The stuff I need
+      FormatLabel formatLabel = new FormatLabel();
+      Log.Debug(this, "M_M_EXPERT_M_INPUTS_M_TEMPX_AX_CVD / Visibility");
+      
+      // Compared as a raw number, not as an enum item, so this stays tied to the numbering of the
+      // argument's list.
+      if(MenuItem0.Value == 6)
+      {
+        _this.IsVisible = true;
+      }
+      else
+      {
+        _this.IsVisible = false;
+      }
+    }
+
+    #endregion
+  }
+}

@@ -1,0 +1,27 @@
+namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
+{
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Infrastructure.Logging;
+
+    public class M_M_EXPERT_M_SYSTEM_APP_MODB_APP_MODV_DynamicLabel : DeviceAttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            var currentObject = this.DataObject as EDDMenuDataObject;
+            var theDataObject = this.DataObject;
+            var dataObject0 = _arguments[0] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(dataObject0);
+            var formatLabel = new FormatLabel();
+            Log.Debug(this, "M_M_EXPERT_M_SYSTEM_APP_MODB_APP_MODV / DynamicLabel");
+            // Each instance owns three consecutive numbers, for example instance 1 covers 3 to 5.
+            int firstItem = currentObject.LocalInstanceNumber * 3;
+            // The active mark needs successful numbering and a non-zero first argument; if
+            // numbering fails, the value check is skipped.
+            if (formatLabel.AddNumberToMenu(currentObject, firstItem, firstItem + 2) && dataObject0.Value != 0)
+            {
+                formatLabel.AddActiveToMenu(currentObject);
+            }
+        }
+    }
+}

@@ -1,0 +1,46 @@
+namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
+{
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Infrastructure.Logging;
+
+    public class M_M_EXPERT_M_SYSTEM_APP_MODB_Visibility : DeviceAttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            var currentObject = this.DataObject as EDDMenuDataObject;
+            var theDataObject = this.DataObject;
+            var dataObject0 = _arguments[0] as EDDEnumerated8DataObject;
+            var dataObject1 = _arguments[1] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(dataObject0);
+            calcInfo.CheckArgument(dataObject1);
+            var formatLabel = new FormatLabel();
+            Log.Debug(this, "M_M_EXPERT_M_SYSTEM_APP_MODB / Visibility");
+            // Both arguments are checked together: the option must be ocom_Ethernet or ocom_RS485,
+            // and the fieldbus must also be fb_Modbus.
+            switch ((EN_OptComm_List.Items)dataObject0.Value)
+            {
+                case EN_OptComm_List.Items.ocom_Ethernet:
+                case EN_OptComm_List.Items.ocom_RS485:
+                    // This inner switch is reached only for the two options above; every other
+                    // option hides the menu without reading the second argument's value.
+                    switch ((EN_Fieldbus_List.Items)dataObject1.Value)
+                    {
+                        case EN_Fieldbus_List.Items.fb_Modbus:
+                            currentObject.IsVisible = true;
+                            break;
+
+                        default:
+                            currentObject.IsVisible = false;
+                            break;
+                    }
+
+                    break;
+
+                default:
+                    currentObject.IsVisible = false;
+                    break;
+            }
+        }
+    }
+}

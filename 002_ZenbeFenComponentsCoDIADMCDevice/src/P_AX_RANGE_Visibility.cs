@@ -1,0 +1,50 @@
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.List;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
+{
+    /// <summary>
+    /// Shows the temperature range of an analog input (argument: its P_AX_SIGNL) only for resistance thermometers (Pt100, Pt500, Pt1000, CvD). Read-only while the dataset is locked.
+    /// </summary>
+    public class P_AX_RANGE_Visibility : DeviceAttributeDependency
+    {
+      bool InitDecorating = false;
+      private bool defaultIsWritable;
+
+      public override void DoCalculate(CalcInfo calcInfo)
+      {
+        DataObjectBase Self = DataObject as DataObjectBase;
+        EDDEnumerated8DataObject aicon = _arguments[0] as EDDEnumerated8DataObject;
+        calcInfo.CheckArgument(aicon);
+
+        if (Self.Decorating && !InitDecorating)
+        {
+          defaultIsWritable = Self.IsDeviceWritable;
+          InitDecorating = true;
+        }
+        if (new DeviceGetterSetter(Self).IsParameterLocked())
+        {
+          Self.IsDeviceWritable = false;
+          return;
+        }
+        Self.IsDeviceWritable = defaultIsWritable;
+
+        Log.Debug(this, "P_AX_RANGE / Visibility");
+        switch ((EN_SignalAnalogX_List.Items)aicon.Value)
+        {
+        case EN_SignalAnalogX_List.Items.aix_Pt100iec:
+        case EN_SignalAnalogX_List.Items.aix_Pt500iec:
+        case EN_SignalAnalogX_List.Items.aix_Pt1000iec:
+        case EN_SignalAnalogX_List.Items.aix_CvD:
+          Self.IsVisible = true;
+          break;
+        default:
+          Self.IsVisible = false;
+          break;
+        }
+      }
+    }
+}
