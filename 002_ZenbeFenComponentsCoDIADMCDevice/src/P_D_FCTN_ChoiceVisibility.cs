@@ -82,12 +82,11 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
                     
                 case EN_DigFunction_List.Items.dfct_TimeSync:
                 case EN_DigFunction_List.Items.dfct_SetupLock:
-                    // For instances 0 and 1, the item is hidden when the instance number equals
-                    // the target's current value. Example: instance 0 holding value 0 gives false,
-                    // and holding value 3 gives true. Any other instance hides the item.
+                    // For instances 0 and 1, the item is hidden when the other input already
+                    // uses it. Any other instance hides the item.
                     if (target.LocalInstanceNumber == 0)
                     {
-                        if (target.LocalInstanceNumber == dataObject.Value)
+                        if (value == BV_D_FCTN_1.Value)
                         {
                             return false;
                         }
@@ -95,7 +94,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
                     }
                     if (target.LocalInstanceNumber == 1)
                     {
-                        if (target.LocalInstanceNumber == dataObject.Value)
+                        if (value == BV_D_FCTN_0.Value)
                         {
                             return false;
                         }

@@ -201,15 +201,16 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         }
     }
 
-    /// <summary>Sets the unit of a KFloat32 value to the text of a string argument.</summary>
+    /// <summary>Sets the unit of a KFloat32 (or KFloat64) value to the text of a string argument.</summary>
     public class CalculateKFloatUnitText : DeviceAttributeDependency
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
             var text = _arguments[0] as StringDataObject;
             calcInfo.CheckArgument(text);
-            ((KFloat32DataObject)DataObject).Unit = new CoDIA.Infrastructure.Localization.LocalizedString(
+            var unit = new CoDIA.Infrastructure.Localization.LocalizedString(
                 "DeviceModelResources", "1_Argument", "4e5d705e-9e3d-0b1a-c3d6-fcf516db26f7", "{0}", "CalculateUnit", text.Value);
+            if (DataObject is KFloat64DataObject kfloat64) kfloat64.Unit = unit; else ((KFloat32DataObject)DataObject).Unit = unit;
         }
     }
 
