@@ -284,7 +284,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes
 {
     /// <summary>
     /// CDI address (group, index) of a parameter. A placeholder argument (a Placeholder or
-    /// ConnectorIndexes member, bare or in an array) adds the element index to the index.
+    /// ConnectorIndexes member, bare or in an array) stands for the element index, which selects
+    /// the element of an array parameter at that address.
     /// </summary>
     [AttributeUsage(AttributeTargets.Field)]
     public sealed class CommunicationConfigCDIReadWriteAttribute : Attribute

@@ -14,8 +14,16 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 
         public bool IsOnline { get { return IsOnlineDataset.Value; } }
 
-        /// <summary>While locked, parameters are read-only (IsLockedParameter, IsParameterLocked).</summary>
-        public bool IsLocked { get; set; }
+        bool _isLocked;
+
+        /// <summary>While locked, parameters are read-only (IsLockedParameter, IsParameterLocked); a change re-runs the dependencies.</summary>
+        public bool IsLocked
+        {
+            get { return _isLocked; }
+            set { if (_isLocked != value) { _isLocked = value; LockChanged?.Invoke(); } }
+        }
+
+        internal event System.Action LockChanged;
     }
 
     /// <summary>Root container of a dataset ("$" in paths).</summary>
