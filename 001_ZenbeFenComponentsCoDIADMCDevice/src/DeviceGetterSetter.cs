@@ -337,9 +337,8 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 					break;
 			}
 
-			// Scaling is chosen from the range read before the unit switch above, not the value
-			// that switch may have just written, so after a unit change the limits still follow
-			// the old range until this method runs again.
+			// Scaling is chosen from the range as the unit switch above has just realigned it.
+			inprange = (byte)GetValueEnum8("P_AX_RANGE", (ushort)offset);
 			switch (inprange)
 			{
 				case 0:

@@ -57,5 +57,19 @@ namespace RA33.Tests
             host.Accept("$.Parameters.P_OC_MODE[1].Value", 1);
             Assert.Equal((byte)0, host.Value("$.Parameters.P_OC_CH[1].Value"));
         }
+
+        [Fact]
+        public void UnitChangeOfAResistanceThermometerMovesRangeAndScalingToTheNewUnit()
+        {
+            var host = Model.Online();
+            host.Accept("$.Parameters.P_AX_SIGNL[0].Value", 3);
+            Assert.Equal(-200f, ((CoDIA.BasicDataTypes.KFloat32)host.Value("$.Parameters.P_AX_SCALL[0].Value")).Value);
+
+            host.Accept("$.Parameters.P_AX_DIM[0].Value", 1);
+
+            Assert.Equal((byte)4, host.Value("$.Parameters.P_AX_RANGE[0].Value"));
+            Assert.Equal(-328f, ((CoDIA.BasicDataTypes.KFloat32)host.Value("$.Parameters.P_AX_SCALL[0].Value")).Value);
+            Assert.Equal(1112f, ((CoDIA.BasicDataTypes.KFloat32)host.Value("$.Parameters.P_AX_SCALH[0].Value")).Value);
+        }
     }
 }
