@@ -253,11 +253,12 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
                     }
                     break;
             }
-            // The scale limits are chosen by prev_range, the value read before any change above,
-            // not by the range just written. The limits match across units: -200 to 300 °C equals
+            // The scale limits are chosen by the range as the unit switch above has just realigned
+            // it. The limits match across units: -200 to 300 °C equals
             // -328 to 572 °F and 73.15 to 573.15 K; the wide range -200 to 600 °C equals -328 to
             // 1112 °F and 73.15 to 873.15 K. The last argument is 2 for Kelvin, matching the two
             // decimals of .15.
+            prev_range = (byte)GetValueEnum8("P_AX_RANGE", (ushort)offset);
             switch (prev_range)
             {
                 case (byte)EN_TempRange_List.Items.tr_Pt100_exact_C:

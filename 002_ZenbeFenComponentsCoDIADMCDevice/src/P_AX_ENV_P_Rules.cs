@@ -1,3 +1,4 @@
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Infrastructure.Logging;
 
@@ -20,7 +21,10 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
         }
     }
 
-    /// <summary>Shows the ambient pressure of an input only for a gauge pressure unit. Argument: P_AX_DIM of the element.</summary>
+    /// <summary>
+    /// Shows the ambient pressure of an input, and its unit (P_AX_DIMEP, whose own rule has no
+    /// argument to follow), only for a gauge pressure unit. Argument: P_AX_DIM of the element.
+    /// </summary>
     public class P_AX_ENV_P_Visibility : DeviceAttributeDependency
     {
         public override void DoCalculate(CalcInfo calcInfo)
@@ -28,10 +32,13 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             calcInfo.CheckArgument(_arguments[0]);
             Log.Debug(this, "P_AX_ENV_P / Visibility");
             DataObject.IsVisible = PressureUnits.IsGauge(RuleHelpers.Number(_arguments[0]));
+            var unit = calcInfo.IDataObjectNavigation.FindDataObject("$.Parameters.P_AX_DIMEP[" + DataObject.LocalInstanceNumber + "].Value") as DataObjectBase;
+            if (unit != null)
+                unit.IsVisible = DataObject.IsVisible;
         }
     }
 
-    /// <summary>Shows the unit of the ambient pressure with the ambient pressure (P_AX_DIM of the element, read by name).</summary>
+    /// <summary>Shows the unit of the ambient pressure with the ambient pressure when the dataset is built (P_AX_DIM of the element, read by name).</summary>
     public class P_AX_DIMEP_Visibility : DeviceAttributeDependency
     {
         public override void DoCalculate(CalcInfo calcInfo)
