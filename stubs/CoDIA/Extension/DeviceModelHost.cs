@@ -170,7 +170,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             type.GetMethod("SetPresetValuesSetup").Invoke(getterSetter, null);
         }
 
-        /// <summary>Reads every parameter of the model's UploadParameterItemsList that exists and is device-readable.</summary>
+        /// <summary>
+        /// Reads every parameter of the model's UploadParameterItemsList that exists and is
+        /// device-readable; a device filter converts the device's value (a duration reaches it as bytes).
+        /// </summary>
         public void Upload(StandInCdiDevice device)
         {
             foreach (var node in TransferList("UploadParameterItemsList").Where(n => n.DeviceRead))
@@ -198,6 +201,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 
         static object ToDevice(Node node, object value)
         {
+            if (node.Filter != null && value is TimeSpan)
+                value = EDDDurationDataObject.ToByteArray((TimeSpan)value);
             return node.Filter != null && value is CoDIAValue ? node.Filter.Reverse((CoDIAValue)value) : value;
         }
 

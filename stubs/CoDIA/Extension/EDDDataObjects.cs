@@ -130,11 +130,25 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     public class EDDI16DataObject : EDDNumericDataObject<short> { }
     public class EDDI32DataObject : EDDNumericDataObject<int> { }
 
+    /// <summary>
+    /// An EDD DURATION. On its way to and from the device (through its device filter) it is a byte
+    /// array of 6 bytes: the milliseconds of the day in bytes 0-3 and the days in bytes 4-5, big-endian.
+    /// </summary>
     public class EDDDurationDataObject : ValueDataObject<TimeSpan>
     {
         protected override TimeSpan Convert(object value)
         {
+            var bytes = (value as ByteArrayValue)?.Value;
+            if (bytes != null && bytes.Length == 6)
+                return TimeSpan.FromDays((bytes[4] << 8) | bytes[5]) + TimeSpan.FromMilliseconds((uint)((bytes[0] << 24) | (bytes[1] << 16) | (bytes[2] << 8) | bytes[3]));
             return value is TimeSpan t ? t : TimeSpan.FromSeconds(System.Convert.ToDouble(value));
+        }
+
+        /// <summary>The 6-byte form of a duration, as its device filter takes it.</summary>
+        public static ByteArrayValue ToByteArray(TimeSpan duration)
+        {
+            uint milliseconds = (uint)(duration - TimeSpan.FromDays(duration.Days)).TotalMilliseconds;
+            return new ByteArrayValue(new[] { (byte)(milliseconds >> 24), (byte)(milliseconds >> 16), (byte)(milliseconds >> 8), (byte)milliseconds, (byte)(duration.Days >> 8), (byte)duration.Days });
         }
     }
 
