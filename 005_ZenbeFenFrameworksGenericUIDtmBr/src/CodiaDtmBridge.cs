@@ -122,12 +122,12 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
 
 		protected override IEddCommandFactory CreateEddCommandFactory()
 		{
-			return new CodiaEddCommandFactory((ICodiaDtmBridge) this);
+			return new CodiaEddCommandFactory(this);
 		}
 
 		protected override IDtmCommandFactory CreateDtmCommandFactory()
 		{
-			return new CodiaDtmCommandFactory((ICodiaDtmBridge) this);
+			return new CodiaDtmCommandFactory(this);
 		}
 
 		protected override IResourceManager CreateResourceManager()
@@ -139,7 +139,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
 
 		protected override IObserverManager CreateObserverManager()
 		{
-			return new CodiaObserverManager((ICodiaDtmBridge)this);
+			return new CodiaObserverManager(this);
 		}
 
 		#endregion

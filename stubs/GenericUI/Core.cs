@@ -31,22 +31,6 @@ namespace ZenbeFen.Frameworks.GenericUI.Core
     {
     }
 
-    /// <summary>The bridge between a DTM user interface and the framework behind it.</summary>
-    public interface IDtmBridge : IDisposable
-    {
-        IDtmUserInterface DtmUserInterface { get; }
-        bool IsDisposed { get; }
-        event EventHandler Disposed;
-        IGuiConfiguration GuiConfiguration { get; }
-        IDtmInfo DtmInfo { get; }
-        IObserverManager ObserverManager { get; }
-        IResourceManager ResourceManager { get; }
-        IEddCommandFactory EddCommandFactory { get; }
-        IDtmCommandFactory DtmCommandFactory { get; }
-        IDtmFunction DtmFunction(string name);
-        void Initialize(IDtmBridgeInitSettings settings);
-    }
-
     /// <summary>Implemented by the DTM user interface that creates its bridge.</summary>
     public interface IDtmBridgeProvider
     {
@@ -412,5 +396,26 @@ namespace ZenbeFen.Frameworks.GenericUI.Core
         }
 
         private readonly List<string> _Paths;
+    }
+}
+
+namespace ZenbeFen.Frameworks.GenericUI.DtmBridge
+{
+    using ZenbeFen.Frameworks.GenericUI.Core;
+
+    /// <summary>The bridge between a DTM user interface and the framework behind it.</summary>
+    public interface IDtmBridge : IDisposable
+    {
+        IDtmUserInterface DtmUserInterface { get; }
+        bool IsDisposed { get; }
+        event EventHandler Disposed;
+        IGuiConfiguration GuiConfiguration { get; }
+        IDtmInfo DtmInfo { get; }
+        IObserverManager ObserverManager { get; }
+        IResourceManager ResourceManager { get; }
+        IEddCommandFactory EddCommandFactory { get; }
+        IDtmCommandFactory DtmCommandFactory { get; }
+        IDtmFunction DtmFunction(string name);
+        void Initialize(IDtmBridgeInitSettings settings);
     }
 }

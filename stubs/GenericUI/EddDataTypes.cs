@@ -72,8 +72,21 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
         EddEntityType EntityType { get; }
     }
 
-    public interface IEddEnumItem { }
-    public interface IEddMenuItem { }
+    /// <summary>One item of an enumeration: its value and texts.</summary>
+    public interface IEddEnumItem
+    {
+        object Value { get; }
+        string Description { get; }
+        string Help { get; }
+    }
+
+    /// <summary>One item of a menu: an entity, or a text when EntityRef is null; what the user may do with it.</summary>
+    public interface IEddMenuItem
+    {
+        IEddEntityRef EntityRef { get; }
+        string Text { get; }
+        EddMenuItemQualifiers Qualifiers { get; }
+    }
     public interface IEddMember { }
     public interface IEddLineType { }
     public interface IEddSize { }
@@ -86,6 +99,7 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
         bool IsValueInRange(object value);
     }
 
+    /// <summary>How a variable's value is read: as an integer of some kind, a password, or by its value type (Undefined).</summary>
     public enum EddVariableTypeCode
     {
         Unknown,
@@ -115,7 +129,20 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
         EddVariableTypeCode VariableTypeCode { get; }
     }
 
-    public interface IEddVariableValueConverter { }
+    /// <summary>Shows and parses the native value of a variable.</summary>
+    public interface IEddVariableValueConverter
+    {
+        /// <summary>The value formatted with an ANSI C format ("%d", "%.2f", ...); null or empty: the default format.</summary>
+        string ToString(string ansicFormat);
+        /// <summary>The text of the enumeration item that has the value, else the value itself.</summary>
+        string ToString(IEddEnumItem[] enumItems);
+        object ToCompatibleValue(IEddEnumItem[] enumItems);
+        object ToNumeric();
+        DateTime ToDateTime();
+        TimeSpan ToTimeSpan();
+        /// <summary>A value of the same variable type and native kind holding the given (edited) value.</summary>
+        IEddVariableValue CreateValue(object value);
+    }
 
     /// <summary>The state of an EDD method; its state names are settled with the bridge's commands.</summary>
     public class MethodValue
@@ -129,11 +156,20 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 
         public enum EMethodState
         {
+            Idle,
+            Running,
+            Done,
+            Failed,
+            NotAvailable
         }
     }
 
+    /// <summary>What the user interface does after a method has run.</summary>
     public enum eMethodPostAction
     {
+        NONE,
+        SWITCH_TO_MENU,
+        SWITCH_TO_MODULE
     }
 
     /// <summary>The result of an EDD method run and what to do after it.</summary>

@@ -25,13 +25,6 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Messages
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
 {
-    /// <summary>A plugin connected to the DTM user interface.</summary>
-    public interface IDtmPluginConnector
-    {
-        void Initialize(string name, object plugin, string initString);
-        void Release();
-    }
-
     public interface IGuiUserControl
     {
         bool Visible { set; }
@@ -89,5 +82,15 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Components
     public interface IEddManagedVariableItem : IEddManagedItem
     {
         IEddEntity Entity { get; }
+    }
+}
+
+namespace ZenbeFen.Frameworks.GenericUI.DtmBridge
+{
+    /// <summary>A plugin connected to the DTM user interface.</summary>
+    public interface IDtmPluginConnector
+    {
+        void Initialize(string name, object plugin, string initString);
+        void Release();
     }
 }

@@ -14,6 +14,7 @@ using CoDIA.Services.Application;
 using CoDIA.Services.Application.DataAccess;
 using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
 using CoDIA.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService;
+using BaseSubscriptionClientData = global::CoDIA.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService.BaseSubscriptionClientData;
 
 namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
 {

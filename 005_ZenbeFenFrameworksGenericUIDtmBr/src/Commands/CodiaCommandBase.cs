@@ -20,6 +20,11 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.Commands
 			_ControlPort = dtmBridge.ControlPort;
 		}
 
+		protected override void ExecuteImpl(params object[] arguments)
+		{
+			throw new NotSupportedException("This command does not accept arguments.");
+		}
+
 		protected CodiaDtmBridge CodiaDtmBridge
 		{
 			get { return (CodiaDtmBridge) DtmBridge; }

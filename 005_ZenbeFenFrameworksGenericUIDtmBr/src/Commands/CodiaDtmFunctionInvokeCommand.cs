@@ -1,6 +1,7 @@
 using System;
 using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 using CoDIA.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService;
+using FunctionExecutionClientData = global::CoDIA.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService.FunctionExecutionClientData;
 using ZenbeFen.Frameworks.GenericUI.Commands;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;

@@ -66,7 +66,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.Commands
             // at most one method run.
             if ((method != null) && (!_WaitingForMethodResult) && (!_StartingMethod))
             {
-                _WriteCommand = DtmBridge.EddCommandFactory.CreateEddWriteCommand(method, new CommandValue(ECommandState.COMMANDED));
+                _WriteCommand = DtmBridge.EddCommandFactory.CreateEddWriteCommand(method, new CommandValue(ECommandState.Running));
                 DbC.Assert(this, (_WriteCommand != null), "Cannot create write command");
                 // Must be set before Execute and before the value handler is attached, so that
                 // value changes raised while starting are ignored by ProcessResult.
@@ -128,26 +128,24 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.Commands
                 {
                     switch (method.MethodValue.State)
                     {
-                        // Invalid, in progress and none all count as still running, so the command
-                        // stays open.
-                        case ZenbeFen.Frameworks.GenericUI.EddDataTypes.MethodValue.EMethodState.STATUS_INVALID:
-                        case ZenbeFen.Frameworks.GenericUI.EddDataTypes.MethodValue.EMethodState.STATUS_INPROGRESS:
-                        case ZenbeFen.Frameworks.GenericUI.EddDataTypes.MethodValue.EMethodState.STATUS_NONE:
+                        // Idle and running count as still running, so the command stays open.
+                        case ZenbeFen.Frameworks.GenericUI.EddDataTypes.MethodValue.EMethodState.Idle:
+                        case ZenbeFen.Frameworks.GenericUI.EddDataTypes.MethodValue.EMethodState.Running:
                             {
                                 // Do nothing; method is still running.
                                 processed = false;
                                 guiCommandFinishedArgs = null;
                                 break;
                             }
-                        // A user abort ends the command as failed.
-                        case ZenbeFen.Frameworks.GenericUI.EddDataTypes.MethodValue.EMethodState.STATUS_USERABORT:
+                        // A failed method ends the command as failed.
+                        case ZenbeFen.Frameworks.GenericUI.EddDataTypes.MethodValue.EMethodState.Failed:
                             {
                                 // The method is ending but not successfull.
                                 guiCommandFinishedArgs = new GuiCommandFinishedEventArgs(new Exception("Method ended with " + method.MethodValue.State.ToString()));
                                 processed = true;
                                 break;
                             }
-                        case ZenbeFen.Frameworks.GenericUI.EddDataTypes.MethodValue.EMethodState.STATUS_SUCCESS:
+                        case ZenbeFen.Frameworks.GenericUI.EddDataTypes.MethodValue.EMethodState.Done:
                             {
                                 // The method has been successfully executed.
                                 guiCommandFinishedArgs = GuiCommandFinishedEventArgs.Success;

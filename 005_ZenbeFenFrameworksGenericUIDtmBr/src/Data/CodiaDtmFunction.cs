@@ -17,6 +17,7 @@ using CoreServices = CoDIA.Services.Implementation.Clients.Core;
 
 using CoDIA.Services.Implementation.Clients.Application.DataAccess;
 using CoDIA.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService;
+using BaseSubscriptionClientData = global::CoDIA.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService.BaseSubscriptionClientData;
 
 using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.DesignByContract;

@@ -339,7 +339,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.Data
                 {
                     // A failed general subscription does not stop the sequence. The
                     // FunctionManager subscription is still attempted.
-                    s_Log.Error(this, "Failed to obtain the DtmInfo data subscription.", context.ExecutionResult.Result.ResponseCode);
+                    Log.Error(this, "Failed to obtain the DtmInfo data subscription.", context.ExecutionResult.Result.ResponseCode);
                 }
 
                 hasDefaultServices = DtmBridge.ControlPort.DefaultServices != null;
@@ -352,7 +352,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.Data
                     serviceMissing = functionManagerService == null;
                     if (serviceMissing)
                     {
-                        s_Log.Warn(this, string.Format("Cannot obtain a FunctionManager BaseSubscriptionService by port alias: {0}.", DtmBridge.ControlPort.DefaultServices.FunctionManagerDataPortAlias));
+                        Log.Warn(this, string.Format("Cannot obtain a FunctionManager BaseSubscriptionService by port alias: {0}.", DtmBridge.ControlPort.DefaultServices.FunctionManagerDataPortAlias));
 
                         context.ExecutionState = SequenceContext.SequenceExecutionState.Idle;
                         return;
@@ -360,7 +360,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.Data
                 }
                 else
                 {
-                    s_Log.Warn(this, "Cannot obtain a FunctionManager BaseSubscriptionService by port alias not defined.");
+                    Log.Warn(this, "Cannot obtain a FunctionManager BaseSubscriptionService by port alias not defined.");
 
                     context.ExecutionState = SequenceContext.SequenceExecutionState.Idle;
                     return;
@@ -416,7 +416,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.Data
                 {
                     // A failed progress subscription is logged as fatal, unlike the general one,
                     // but the sequence still ends normally as Idle.
-                    s_Log.Fatal(this, "Failed to obtain the DtmInfo data subscription from the FunctionManager.", context.ExecutionResult.Result.ResponseCode);
+                    Log.Fatal(this, "Failed to obtain the DtmInfo data subscription from the FunctionManager.", context.ExecutionResult.Result.ResponseCode);
                 }
 
                 context.ExecutionState = SequenceContext.SequenceExecutionState.Idle;
@@ -571,10 +571,10 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.Data
                 releaseFailed = !context.ExecutionResult.Result.IsSuccessful();
                 if (releaseFailed)
                 {
-                    warnEnabled = s_Log.IsEnabledFor.Warn(this);
+                    warnEnabled = Log.IsEnabledFor.Warn(this);
                     if (warnEnabled)
                     {
-                        s_Log.Warn(this, "Failed to release the DtmInfo data subscription.", context.ExecutionResult.Result.ResponseCode);
+                        Log.Warn(this, "Failed to release the DtmInfo data subscription.", context.ExecutionResult.Result.ResponseCode);
                     }
                 }
                 _SubscriptionInfo = null;
@@ -593,12 +593,12 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.Data
                     serviceMissing = functionManagerService == null;
                     if (serviceMissing)
                     {
-                        s_Log.Warn(this, string.Format("Cannot obtain a FunctionManager BaseSubscriptionService by port alias: {0}.", DtmBridge.ControlPort.DefaultServices.FunctionManagerDataPortAlias));
+                        Log.Warn(this, string.Format("Cannot obtain a FunctionManager BaseSubscriptionService by port alias: {0}.", DtmBridge.ControlPort.DefaultServices.FunctionManagerDataPortAlias));
                     }
                 }
                 else
                 {
-                    s_Log.Warn(this, "Cannot obtain a FunctionManager BaseSubscriptionService by port alias not defined.");
+                    Log.Warn(this, "Cannot obtain a FunctionManager BaseSubscriptionService by port alias not defined.");
                 }
     
 
@@ -640,10 +640,10 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.Data
                 functionManagerReleaseFailed = !context.ExecutionResult.Result.IsSuccessful();
                 if (functionManagerReleaseFailed)
                 {
-                    functionManagerWarnEnabled = s_Log.IsEnabledFor.Warn(this);
+                    functionManagerWarnEnabled = Log.IsEnabledFor.Warn(this);
                     if (functionManagerWarnEnabled)
                     {
-                        s_Log.Warn(this, "Failed to release the DtmInfo data subscription.", context.ExecutionResult.Result.ResponseCode);
+                        Log.Warn(this, "Failed to release the DtmInfo data subscription.", context.ExecutionResult.Result.ResponseCode);
                     }
                 }
                 // Cleared regardless of the release result, as with the general subscription.

@@ -4,6 +4,7 @@ using ZenbeFen.Frameworks.GenericUI.EddEntities;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge.Observers;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.Observers.EntityObservers;
+using EddAttributeClientReference = ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.Observers.EntityObservers.CodiaEddEntityObserverBase.EddAttributeClientReference;
 using global::CoDIA.Services.Application.DataAccess;
 using global::CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
 using global::CoDIA.Infrastructure.DesignByContract;

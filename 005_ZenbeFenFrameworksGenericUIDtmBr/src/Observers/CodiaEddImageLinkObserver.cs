@@ -5,6 +5,7 @@ using ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge.Observers;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.Observers.EntityObservers;
+using EddAttributeClientReference = ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.Observers.EntityObservers.CodiaEddEntityObserverBase.EddAttributeClientReference;
 using global::CoDIA.Infrastructure.DesignByContract;
 using global::CoDIA.Services.Application.DataAccess;
 using global::CoDIA.Services.Application.DataAccess.BaseSubscriptionService;

@@ -80,18 +80,18 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.Observers
             switch (nativeValue.Value.PostAction)
             {
                 case global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.EDDMethodResult.eEDDMethodResultPostAction.ClearAll:
-                    postAction = eMethodPostAction.ClearAll;
+                    postAction = eMethodPostAction.NONE;
                     break;
                 case global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.EDDMethodResult.eEDDMethodResultPostAction.Refresh:
-                    postAction = eMethodPostAction.Refresh;
+                    postAction = eMethodPostAction.NONE;
                     break;
                 case global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.EDDMethodResult.eEDDMethodResultPostAction.Submenu:
-                    postAction = eMethodPostAction.Submenu;
+                    postAction = eMethodPostAction.SWITCH_TO_MENU;
                     break;
                 default:
-                    // An unknown post action falls back to ClearAll before DbC.Fail is raised, so
+                    // An unknown post action falls back to NONE before DbC.Fail is raised, so
                     // postAction is assigned on every path the compiler sees.
-                    postAction = eMethodPostAction.ClearAll;
+                    postAction = eMethodPostAction.NONE;
                     DbC.Fail(this,
                         "Cannot parse eEDDMethodResultPostAction: " + nativeValue.Value.PostAction.ToString());
                     break;

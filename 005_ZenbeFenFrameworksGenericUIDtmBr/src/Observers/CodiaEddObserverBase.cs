@@ -1,6 +1,7 @@
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Services.Application.DataAccess;
+using BaseSubscriptionService = CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge.Observers;
 using ZenbeFen.Frameworks.GenericUI.EddEntities;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;

@@ -4,6 +4,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.Observers
 
 	using global::CoDIA.Extension.DataTypes;
 	using global::CoDIA.Services.Application.DataAccess;
+	using BaseSubscriptionService = global::CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
     using global::CoDIA.Infrastructure.DesignByContract;
 
 	using ZenbeFen.Frameworks.GenericUI.EddDataTypes;

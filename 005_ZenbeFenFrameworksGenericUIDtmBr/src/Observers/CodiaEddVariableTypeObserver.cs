@@ -166,7 +166,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.Observers
           var clientReference = ((SubscriptionData)arguments.NativeValue).ClientReference;
           var codiaValue = ((SubscriptionData)arguments.NativeValue).Value;
 
-          if (clientReference == (int)EddAttributeClientReference.VariableRangeMinValue)
+          if (clientReference == (int)EddAttributeClientReference.VariableMinSize)
           {
             EddRangeInterval minValue;
             // Assumes the current range is an EddRangeInterval. Any other range type throws here
@@ -184,7 +184,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.Observers
               , (oldValue is CodiaEddVariableType ? (oldValue as CodiaEddVariableType).NativeType : null));
           }
 
-          else if (clientReference == (int)EddAttributeClientReference.VariableRangeMaxValue)
+          else if (clientReference == (int)EddAttributeClientReference.VariableMaxSize)
           {
             EddRangeInterval maxValue;
             var regex = (oldValue.TypeRange as EddRangeInterval).Regex;

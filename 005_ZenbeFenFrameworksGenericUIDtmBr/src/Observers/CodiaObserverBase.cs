@@ -4,6 +4,7 @@ using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Services.Application.DataAccess;
+using BaseSubscriptionService = CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge.Observers;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer;
 

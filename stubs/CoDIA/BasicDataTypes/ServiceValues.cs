@@ -1,6 +1,7 @@
 // Stand-in for the CoDIA framework's basic data types: the values that the services hand on and make themselves.
 using System;
 using System.Collections;
+using CoDIA.Extension.DataTypes;
 using CoDIA.Infrastructure.Localization;
 
 namespace CoDIA.BasicDataTypes
@@ -52,23 +53,23 @@ namespace CoDIA.BasicDataTypes
         }
     }
 
-    public class BooleanValue : CoDIAValue<bool>
+    public class BooleanValue : CoDIAValue<bool>, IBooleanDataType
     {
         public BooleanValue(bool value) : base(value) { }
     }
 
-    public class I16Value : CoDIAValue<short>
+    public class I16Value : CoDIAValue<short>, II16DataType
     {
         public I16Value(short value) : base(value) { }
     }
 
-    public class StringValue : CoDIAValue<string>
+    public class StringValue : CoDIAValue<string>, IStringDataType
     {
         public StringValue(string value) : base(value) { }
     }
 
     /// <summary>A text that is shown in the user's language, e.g. a label: the stand-in gives its default text.</summary>
-    public class LocalizedStringValue : CoDIAValue<LocalizedString>
+    public class LocalizedStringValue : CoDIAValue<LocalizedString>, ILocalizedStringValue
     {
         public LocalizedStringValue(LocalizedString value) : base(value) { }
 

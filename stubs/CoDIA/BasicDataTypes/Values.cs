@@ -28,6 +28,8 @@ namespace CoDIA.BasicDataTypes
 
         public byte Decimals { get; }
 
+        public byte DecimalPlaces { get { return Decimals; } }
+
         public override string ToString()
         {
             return Value.ToString("F" + Decimals, CultureInfo.InvariantCulture);

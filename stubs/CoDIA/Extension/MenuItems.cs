@@ -6,13 +6,22 @@ using CoDIA.Infrastructure.Localization;
 
 namespace CoDIA.Extension.EDDDataTypes.ListItem
 {
+    [Flags]
     public enum MenuListItemAttribute
     {
-        None = 0
+        None = 0,
+        CanRead = 1,
+        CanWrite = 2,
+        InvokeMethod = 4,
+        Calendar = 8,
+        OpenSubMenu = 16,
+        Access = 32,
+        PageLayout = 64,
+        Navigate = 128
     }
 
-    /// <summary>One item of a menu: a parameter, a sub-menu or a text.</summary>
-    public abstract class MenuListItem
+    /// <summary>One item of a menu: a parameter, a sub-menu or a text; its value names the item.</summary>
+    public abstract class MenuListItem : CoDIAValue
     {
         protected MenuListItem(long index, MenuListItemAttribute attribute)
         {
@@ -35,6 +44,8 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
             IsElement = isElement;
         }
 
+        public override object BoxedValue { get { return Name; } }
+
         public string Name { get; }
         public bool IsElement { get; }
     }
@@ -49,6 +60,8 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
             Menu = menu;
         }
 
+        public override object BoxedValue { get { return Menu == null ? null : Menu.ToString(); } }
+
         public DataObjectReferenceValue Help { get; }
         public DataObjectReferenceValue Label { get; }
         public DataObjectReferenceValue Menu { get; }
@@ -61,6 +74,8 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         {
             Text = text;
         }
+
+        public override object BoxedValue { get { return Text == null ? null : Text.ToString(); } }
 
         public LocalizedString Text { get; }
     }

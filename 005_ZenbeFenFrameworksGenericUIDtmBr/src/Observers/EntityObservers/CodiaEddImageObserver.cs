@@ -74,11 +74,11 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.Observers.EntityObserver
                 // enough.
                 DataReference[] dataRefs = new DataReference[]
                 {
-                    new DataReference(eddImage.Label, (int)EddPropertyType.LABEL),
-                    new DataReference(eddImage.Validity, (int)EddPropertyType.CHECK_CONFIGURATION),
-                    new DataReference(eddImage.Link, (int)EddPropertyType.IMAGE_ASSET_LINK),
-                    new DataReference(eddImage.Path, (int)EddPropertyType.IMAGE_ASSET_PATH),
-                    new DataReference(eddImage.ParameterSelectedForVisibility, (int)EddPropertyType.IMAGE_ASSET_VISIBILITY_INDICATOR)
+                    new DataReference(eddImage.Label, (int)EddAttributeClientReference.Label),
+                    new DataReference(eddImage.Validity, (int)EddAttributeClientReference.Validity),
+                    new DataReference(eddImage.Link, (int)EddAttributeClientReference.ImageLink),
+                    new DataReference(eddImage.Path, (int)EddAttributeClientReference.ImagePath),
+                    new DataReference(eddImage.ParameterSelectedForVisibility, (int)EddAttributeClientReference.ImageParameterSelectedForVisibility)
                 };
 
 

@@ -92,26 +92,22 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.Observers.EntityObserver
                 // subtype: twelve common ones plus zero to four subtype ones.
                 ArrayList dataRefs = new ArrayList();
 
-                // Each reference pairs an EDD attribute with the EddPropertyType code under which
-                // a change to it is reported, so the code must match the property the UI expects.
-                dataRefs.Add(new DataReference(eddVariable.Label, (int)EddPropertyType.LABEL));
-                dataRefs.Add(new DataReference(eddVariable.Help, (int)EddPropertyType.HELP));
-                dataRefs.Add(new DataReference(eddVariable.HelpLink, (int)EddPropertyType.HELP_LINK));
-                dataRefs.Add(new DataReference(eddVariable.Handling, (int)EddPropertyType.HANDLING));
-                // The validity attribute is reported as CHECK_CONFIGURATION, not as a property of
-                // its own.
-                dataRefs.Add(new DataReference(eddVariable.Validity, (int)EddPropertyType.CHECK_CONFIGURATION));
-                // The status attribute is reported as DISPLAY_VALUE, so status changes refresh the
-                // displayed value.
-                dataRefs.Add(new DataReference(eddVariable.Status, (int)EddPropertyType.DISPLAY_VALUE));
-                dataRefs.Add(new DataReference(eddVariable.StatusHelpText, (int)EddPropertyType.STATUS_HELP_TEXT));
-                dataRefs.Add(new DataReference(eddVariable.ParameterImage, (int)EddPropertyType.PARAMETER_IMAGE));
-                dataRefs.Add(new DataReference(eddVariable.Type, (int)EddPropertyType.TYPE));
+                // Each reference pairs an EDD attribute with the EddAttributeClientReference code under which
+                // a change to it is reported, so the code must match the one its attribute observer reads.
+                dataRefs.Add(new DataReference(eddVariable.Label, (int)EddAttributeClientReference.Label));
+                dataRefs.Add(new DataReference(eddVariable.Help, (int)EddAttributeClientReference.Help));
+                dataRefs.Add(new DataReference(eddVariable.HelpLink, (int)EddAttributeClientReference.HelpLink));
+                dataRefs.Add(new DataReference(eddVariable.Handling, (int)EddAttributeClientReference.Handling));
+                dataRefs.Add(new DataReference(eddVariable.Validity, (int)EddAttributeClientReference.Validity));
+                dataRefs.Add(new DataReference(eddVariable.Status, (int)EddAttributeClientReference.EntityStatus));
+                dataRefs.Add(new DataReference(eddVariable.StatusHelpText, (int)EddAttributeClientReference.EntityStatusHelp));
+                dataRefs.Add(new DataReference(eddVariable.ParameterImage, (int)EddAttributeClientReference.ParameterImage));
+                dataRefs.Add(new DataReference(eddVariable.Type, (int)EddAttributeClientReference.VariableType));
                 // VALUE is observed for every variable type; subtype properties below only add to
                 // this common set.
-                dataRefs.Add(new DataReference(eddVariable.Value, (int)EddPropertyType.VALUE));
-                dataRefs.Add(new DataReference(eddVariable.Unit, (int)EddPropertyType.UNIT));
-                dataRefs.Add(new DataReference(eddVariable.Style, (int)EddPropertyType.VARIABLE_STYLE));
+                dataRefs.Add(new DataReference(eddVariable.Value, (int)EddAttributeClientReference.VariableValue));
+                dataRefs.Add(new DataReference(eddVariable.Unit, (int)EddAttributeClientReference.Unit));
+                dataRefs.Add(new DataReference(eddVariable.Style, (int)EddAttributeClientReference.Style));
 
 
                 // Variable type specific properties
@@ -119,10 +115,10 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.Observers.EntityObserver
                 {
                     ArithmeticEDDVariable arithmeticEddVariable = (eddVariable as ArithmeticEDDVariable);
 
-                    dataRefs.Add(new DataReference(arithmeticEddVariable.RANGE, (int)EddPropertyType.RANGE));
-                    dataRefs.Add(new DataReference(arithmeticEddVariable.DISPLAY_FORMAT, (int)EddPropertyType.DISPLAY_FORMAT));
-                    dataRefs.Add(new DataReference(arithmeticEddVariable.EDIT_FORMAT, (int)EddPropertyType.EDIT_FORMAT));
-                    dataRefs.Add(new DataReference(arithmeticEddVariable.SCALING_FACTOR, (int)EddPropertyType.SCALING_FACTOR));
+                    dataRefs.Add(new DataReference(arithmeticEddVariable.RANGE, (int)EddAttributeClientReference.Ranges));
+                    dataRefs.Add(new DataReference(arithmeticEddVariable.DISPLAY_FORMAT, (int)EddAttributeClientReference.DisplayFormat));
+                    dataRefs.Add(new DataReference(arithmeticEddVariable.EDIT_FORMAT, (int)EddAttributeClientReference.EditFormat));
+                    dataRefs.Add(new DataReference(arithmeticEddVariable.SCALING_FACTOR, (int)EddAttributeClientReference.VariableScalingFactor));
                 }
                 else if (eddVariable is EnumerationEDDVariable)
                 {
@@ -130,7 +126,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.Observers.EntityObserver
 
                     // Enumeration variables add only their value list, giving 13 references in
                     // total.
-                    dataRefs.Add(new DataReference(enumerationEddVariable.EnumList, (int)EddPropertyType.ENUMERATION_VALUES));
+                    dataRefs.Add(new DataReference(enumerationEddVariable.EnumList, (int)EddAttributeClientReference.EnumItems));
                 }
                 else if (eddVariable is StringEDDVariable)
                 {
@@ -138,12 +134,12 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.Observers.EntityObserver
 
                     // String variables add three references, giving 15 in total; arithmetic ones
                     // add four, giving 16.
-                    dataRefs.Add(new DataReference(stringEddVariable.SIZE_MIN, (int)EddPropertyType.STRING_MIN_SIZE));
-                    dataRefs.Add(new DataReference(stringEddVariable.SIZE_MAX, (int)EddPropertyType.STRING_MAX_SIZE));
+                    dataRefs.Add(new DataReference(stringEddVariable.SIZE_MIN, (int)EddAttributeClientReference.VariableMinSize));
+                    dataRefs.Add(new DataReference(stringEddVariable.SIZE_MAX, (int)EddAttributeClientReference.VariableMaxSize));
                     // The regex is not a direct attribute. It is addressed as the member named
                     // "ValidationRegex" inside the variable's value object, so renaming that
                     // member silently stops this observation.
-                    dataRefs.Add(new DataReference(new DataObjectReferenceValue(((EDDVariable)stringEddVariable).Value, new string[]{ "ValidationRegex" }), (int)EddPropertyType.STRING_VALIDATION_REGEX));
+                    dataRefs.Add(new DataReference(new DataObjectReferenceValue(((EDDVariable)stringEddVariable).Value, new string[]{ "ValidationRegex" }), (int)EddAttributeClientReference.ValidationRegEx));
                 }
 
 
