@@ -105,11 +105,9 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
                 // This is attached before Release so the OnReleased callback is caught even if it
                 // fires during the call.
                 _CoDIAPlugin.OnReleased += new CoDIAPlugin.OnReleasedDelegate(ReleaseCoDIAPluginContinue);
+                // ReleaseCoDIAPluginContinue clears the field and ends disposal when OnReleased
+                // fires, during this call or later.
                 _CoDIAPlugin.Release();
-                // This runs after Release returns. If OnReleased fired synchronously,
-                // ReleaseCoDIAPluginContinue already cleared the field and ended disposal, and
-                // this line does nothing more.
-                _CoDIAPlugin = null;
             }
             else
             {

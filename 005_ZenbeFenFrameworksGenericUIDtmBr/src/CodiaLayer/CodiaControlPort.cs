@@ -333,16 +333,15 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
 			else
 			{
 				ConfigurationFunctionParameters cfunc = _FunctionData.FunctionParameters as ConfigurationFunctionParameters;
-				// The cast is not checked. Function parameters of any other type make cfunc null
-				// and throw here.
-				configAttributes = cfunc.Configuration;
+				// Function parameters of any other type carry no configuration attributes.
+				configAttributes = cfunc == null ? null : cfunc.Configuration;
 			}
 
 			// Extract the configuration
 			this.Configuration = ModuleConfiguration.NewFromAttributes(ModuleConfig, configAttributes);
 
 			// Initialze the default services to request
-			_DefaultServices.ApplyModuleConfiguration(this.Configuration);
+			_DefaultServices?.ApplyModuleConfiguration(this.Configuration);
 
 			//register port state changing notification
 			PortConnectClient.PortActivateRequest += OnPortActivateRequest;
@@ -880,7 +879,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
 			// read, a wrong response type or a short array stops activation.
 			DbC.Assert(this, asyncResult.IsSuccessful(),
 				String.Format("Failed to read path to private configuration data on the the '{0}' port and .",
-				              this.DefaultServices.DeviceModelDataPortAlias));
+				              this.DefaultServices?.DeviceModelDataPortAlias));
 
 			// determine Device Appliction Storage Store Path
 			readResponse = asyncResult as global::CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.ReadDataObjectsResponse;

@@ -189,7 +189,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.Commands
                         invokeFunctionResponse = (object)result as FunctionExecutionClientData.InvokeFunctionResponse;
 
                         DbC.Assert(this, (invokeFunctionResponse != null), "Expected type of.'FunctionExecutionClientData.InvokeFunctionResponse'");
-                        finishedArgs = new CodiaDtmFunctionInvokeCommandFinishedEventArgs(CoDIAException.Success, invokeFunctionResponse.FunctionHandle);
+                        finishedArgs = new CodiaDtmFunctionInvokeCommandFinishedEventArgs(null, invokeFunctionResponse.FunctionHandle);
                         break;
                     }
 
