@@ -1,6 +1,7 @@
 using System;
 using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 using CoDIA.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService;
+using FunctionExecutionClientData = global::CoDIA.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService.FunctionExecutionClientData;
 using ZenbeFen.Frameworks.GenericUI.Commands;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
@@ -188,7 +189,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.Commands
                         invokeFunctionResponse = (object)result as FunctionExecutionClientData.InvokeFunctionResponse;
 
                         DbC.Assert(this, (invokeFunctionResponse != null), "Expected type of.'FunctionExecutionClientData.InvokeFunctionResponse'");
-                        finishedArgs = new CodiaDtmFunctionInvokeCommandFinishedEventArgs(CoDIAException.Success, invokeFunctionResponse.FunctionHandle);
+                        finishedArgs = new CodiaDtmFunctionInvokeCommandFinishedEventArgs(null, invokeFunctionResponse.FunctionHandle);
                         break;
                     }
 
