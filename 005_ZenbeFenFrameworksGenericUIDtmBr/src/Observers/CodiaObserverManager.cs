@@ -359,7 +359,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.Observers
             ZenbeFen.Frameworks.GenericUI.EddEntities.IEddEntity context,
             EddAccessType accessType)
         {
-            IObserver observer = new CodiaEddHelpLinkObserver(context, accessType, this);
+            IObserver observer = new CodiaEddValidationRegExObserver(context, accessType, this);
             observer = new EddValidationRegExObserver(observer);
 
             return observer;
