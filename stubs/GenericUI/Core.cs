@@ -214,7 +214,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Core
             }
             if (IsNumeric(left) && IsNumeric(right))
             {
-                return Convert.ToDecimal(left).CompareTo(Convert.ToDecimal(right));
+                // Floats compare as doubles: their limits (a float type's range) lie beyond decimal's.
+                return left is float || left is double || right is float || right is double
+                    ? Convert.ToDouble(left).CompareTo(Convert.ToDouble(right))
+                    : Convert.ToDecimal(left).CompareTo(Convert.ToDecimal(right));
             }
             IComparable comparable = left as IComparable;
             return comparable != null ? comparable.CompareTo(right) : string.CompareOrdinal(left.ToString(), right.ToString());
