@@ -28,6 +28,8 @@ namespace ZenbeFen.Components.CoDIA.DTM.ExampleFrame
     public sealed class Frame : IDisposable
     {
         const int Timeout = 10000;
+        /// <summary>The UI thread with its message loop; one for every frame of the process, as Mono's WinForms keeps to one.</summary>
+        static readonly Control s_Loop = StartUiThread();
         readonly Control _Ui;
         readonly Dictionary<string, IObserver> _Observers = new Dictionary<string, IObserver>();
         readonly Dictionary<IObserver, string> _Shown = new Dictionary<IObserver, string>();
@@ -41,14 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DTM.ExampleFrame
             Access = online ? EddAccessType.Online : EddAccessType.Offline;
             Host = new ModuleHost("ZenbeFen.Components.CoDIA.DMC.Device." + device, online);
             Host.MessageShown += text => Report("message: " + text);
-            var ready = new ManualResetEvent(false);
-            Control ui = null;
-            var thread = new Thread(() => { ui = new DtmUserInterface(); var handle = ui.Handle; ready.Set(); Application.Run(); });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.IsBackground = true;
-            thread.Start();
-            ready.WaitOne();
-            _Ui = ui;
+            _Ui = (Control)s_Loop.Invoke(new Func<Control>(() => { var ui = new DtmUserInterface(); var handle = ui.Handle; return ui; }));
             Ui.MessageReceived += (sender, message) =>
             {
                 var help = message as GuiDtmShowHelpMessage;
@@ -67,6 +62,18 @@ namespace ZenbeFen.Components.CoDIA.DTM.ExampleFrame
         public DtmUserInterface Ui { get { return (DtmUserInterface)_Ui; } }
         public CodiaDtmBridge Bridge { get { return (CodiaDtmBridge)Ui.GetDtmBridge(); } }
         public string RootMenu { get { return ((DtmSettings)Bridge.GuiConfiguration.DtmSettings).RootMenu; } }
+
+        static Control StartUiThread()
+        {
+            var ready = new ManualResetEvent(false);
+            Control loop = null;
+            var thread = new Thread(() => { loop = new Control(); var handle = loop.Handle; ready.Set(); Application.Run(); });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            ready.WaitOne();
+            return loop;
+        }
 
         /// <summary>The items of the menu that are visible now: (entity reference or null, label or text, kind).</summary>
         public IList<MenuEntry> OpenMenu(string menu)
@@ -224,7 +231,7 @@ namespace ZenbeFen.Components.CoDIA.DTM.ExampleFrame
                 Thread.Sleep(20);
                 OnUi(() => { });
                 int quiet = Environment.TickCount - _LastChange;
-                if (quiet > 100 && (quiet > 500 || _New.All(observer => observer.UpdatesCount > 0)))
+                if (Environment.TickCount - start > 100 && quiet > 100 && (quiet > 500 || _New.All(observer => observer.UpdatesCount > 0)))
                     break;
             }
             foreach (var observer in _New)
@@ -270,7 +277,7 @@ namespace ZenbeFen.Components.CoDIA.DTM.ExampleFrame
         {
             Host.Deactivate(Timeout);
             Port.Dispose();
-            OnUi(() => { _Ui.Dispose(); Application.ExitThread(); });
+            OnUi(() => _Ui.Dispose());
         }
 
         /// <summary>An entity of the device description, named by the reference its menu gives.</summary>

@@ -1,0 +1,109 @@
+using System.Collections.Generic;
+using System.Linq;
+using ZenbeFen.Components.CoDIA.DTM.ExampleFrame;
+using ZenbeFen.Frameworks.GenericUI.Configuration;
+using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
+using Xunit;
+
+namespace Start.Tests
+{
+    /// <summary>The DTM started as the example frame starts it: start classes, CoDIA host with the stand-in device, bridge observers and commands.</summary>
+    public class FrameTests
+    {
+        const string OpenCollector = "M_M_EXPERT_M_OUT_OUT_OC[0].Menu";
+        readonly List<string> _Reports = new List<string>();
+
+        Frame Start(string device, bool online) { return new Frame(device, online, _Reports.Add); }
+
+        static string[] Items(IList<MenuEntry> menu) { return menu.Select(item => item.Reference).ToArray(); }
+
+        [Fact]
+        public void MenusListTheirVisibleItemsWithLabels()
+        {
+            using (var frame = Start("RA33", true))
+            {
+                var root = frame.OpenMenu(null);
+                Assert.Equal(new[] { "M_M_SETUP", "M_M_DIAG", "M_M_EXPERT" }, Items(root));
+                Assert.Equal("Setup", root[0].Label);
+                Assert.Equal("menu", root[0].Kind);
+                var outputs = frame.OpenMenu(OpenCollector);
+                Assert.Equal(new[] { "P_OC_MODE[0].Value", "P_OC_UNIT[0].Value", "P_OC_SMODE[0].Value" }, Items(outputs));
+                Assert.Equal("Funktion", outputs[0].Label);
+            }
+        }
+
+        [Fact]
+        public void ReadGivesValueLabelHandlingValidityAndChoices()
+        {
+            using (var frame = Start("RA33", true))
+            {
+                var mode = frame.Read("P_OC_MODE[0].Value");
+                Assert.Equal("Statusausgang", mode.Value);
+                Assert.Equal("Funktion", mode.Label);
+                Assert.Equal(EddHandlingFlags.ReadWrite, mode.Handling);
+                Assert.True(mode.Valid);
+                Assert.Equal(new[] { "ausgeschaltet", "Statusausgang", "Impulsausgang" }, mode.Choices.Select(c => c.Description).ToArray());
+            }
+        }
+
+        [Fact]
+        public void WrittenChoiceChangesTheMenuAsItsObserverReportsAndAnInvalidValueIsRejectedWithItsText()
+        {
+            using (var frame = Start("RA33", true))
+            {
+                frame.OpenMenu(OpenCollector);
+                Assert.Null(frame.Write("P_OC_MODE[0].Value", "Impulsausgang"));
+                frame.Settle();
+                Assert.Contains("  ~ " + OpenCollector + " MenuItems = P_OC_MODE[0].Value, P_OC_CH[0].Value, P_OC_UNIT[0].Value", _Reports);
+
+                Assert.EndsWith("ERR_NOT_NULL", frame.Write("P_OC_IWERT[1].Value", "0"));
+                Assert.Equal("1", frame.Read("P_OC_IWERT[1].Value").Value);
+            }
+        }
+
+        [Fact]
+        public void DownloadSendsTheEditedValueAndUploadBringsBackTheDevicesValue()
+        {
+            using (var frame = Start("RA33", true))
+            {
+                Assert.Null(frame.Write("P_OC_IWERT[0].Value", "5"));
+                Assert.Null(frame.Transfer("Download"));
+
+                Assert.Null(frame.Write("P_OC_IWERT[0].Value", "7"));
+                Assert.Null(frame.Transfer("Upload"));
+                Assert.Equal("5", frame.Read("P_OC_IWERT[0].Value").Value);
+            }
+        }
+
+        [Fact]
+        public void ShowHelpSendsTheHelpMessageToTheUserInterface()
+        {
+            using (var frame = Start("RA33", true))
+            {
+                Assert.Null(frame.ShowHelp(HelpOrigin.Device, "P_OC_MODE"));
+                Assert.Contains("help: file '', context 'P_OC_MODE'", _Reports);
+            }
+        }
+
+        [Fact]
+        public void CloseCancelsTheUserInterfacesFunction()
+        {
+            using (var frame = Start("RA33", true))
+            {
+                Assert.Null(frame.Close());
+            }
+        }
+
+        [Fact]
+        public void OfflineRS33StartsWithTheOfflineMenusAndChecksWrites()
+        {
+            using (var frame = Start("RS33", false))
+            {
+                Assert.Equal("OfflineDeviceMenu", frame.RootMenu);
+                Assert.Equal(new[] { "M_M_SETUP", "M_M_EXPERT" }, Items(frame.OpenMenu(null)));
+                Assert.Null(frame.Write("P_AX_SIGNL[1].Value", "0"));
+                Assert.EndsWith("ERR_T_AND_P_ARE_OFF", frame.Write("P_AX_SIGNL[0].Value", "0"));
+            }
+        }
+    }
+}
