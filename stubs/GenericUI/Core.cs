@@ -214,7 +214,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Core
             }
             if (IsNumeric(left) && IsNumeric(right))
             {
-                return Convert.ToDecimal(left).CompareTo(Convert.ToDecimal(right));
+                // Floating values compare as double: their limits (float.MaxValue, ...) do not fit a decimal.
+                return left is float || left is double || right is float || right is double
+                    ? Convert.ToDouble(left).CompareTo(Convert.ToDouble(right))
+                    : Convert.ToDecimal(left).CompareTo(Convert.ToDecimal(right));
             }
             IComparable comparable = left as IComparable;
             return comparable != null ? comparable.CompareTo(right) : string.CompareOrdinal(left.ToString(), right.ToString());

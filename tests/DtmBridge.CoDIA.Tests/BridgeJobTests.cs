@@ -23,7 +23,7 @@ namespace DtmBridge.CoDIA.Tests
             using (var module = new Module())
             {
                 module.Activate();
-                var variable = new Variable(TestModel.Variable);
+                var variable = new Entity(TestModel.Variable, EddEntityType.Variable);
                 IEddVariableValue seven = new CodiaEddVariableValue(new U8Value(1), EddVariableType.UnsignedInteger8).Converter.CreateValue("7");
 
                 Assert.Null(Commands.Execute(module.Bridge.EddCommandFactory.CreateEddWriteCommand(variable, seven)).Error);
@@ -36,6 +36,25 @@ namespace DtmBridge.CoDIA.Tests
                 module.Bridge.ServiceManager.RequestDataAccessMode(module.Bridge, null);
                 Assert.Null(Commands.Execute(module.Bridge.EddCommandFactory.CreateEddWriteCommand(variable, eight)).Error);
                 Assert.Equal(new U8Value(8), module.Model.Values[TestModel.Variable + ".Value"]);
+            }
+        }
+
+        [Fact]
+        public void ExecutedMethodRunsToItsEndAndThenShowsTheMenuItsResultNames()
+        {
+            using (var module = new Module())
+            {
+                module.Activate();
+                var setup = new MenuItem("Parameters.M_SETUP");
+                var other = new MenuItem("Parameters.M_OTHER");
+                module.Ui.Menus = new MenuItem("Root", other, setup);
+                var method = new Method(TestModel.Method, module.Bridge.ObserverManager);
+                Assert.True(SpinWait.SpinUntil(() => method.MethodValue != null, 5000));
+
+                Assert.Null(Commands.Execute(module.Bridge.EddCommandFactory.CreateEddExecuteCommand(method)).Error);
+                Assert.Equal(MethodValue.EMethodState.Done, method.MethodValue.State);
+                Assert.True(setup.JumpedTo);
+                Assert.False(other.JumpedTo);
             }
         }
 
@@ -82,16 +101,6 @@ namespace DtmBridge.CoDIA.Tests
                 connector.Release();
                 Assert.True(plugin.Disconnected);
             }
-        }
-
-        class Variable : IEddVariable
-        {
-            public Variable(string name) { EntityName = name; EntityRef = new EddEntityRef(name, EddEntityType.Variable); }
-            public string EntityName { get; }
-            public IEddEntityRef EntityRef { get; }
-            public EddEntityType EntityType { get { return EddEntityType.Variable; } }
-            public IEddEntity ParentEntity { get { return null; } }
-            public EddAccessType GetAccessType() { return EddAccessType.Online; }
         }
 
         class Plugin : IPluginConnector

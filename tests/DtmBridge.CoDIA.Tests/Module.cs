@@ -8,6 +8,8 @@ using System.Windows.Forms;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Frameworks.DeviceApplicationModules;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
@@ -19,8 +21,14 @@ using CoDIA.Services.Implementation.ServiceData.Application.UserInteraction.Func
 using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer;
+using ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
+using ZenbeFen.Frameworks.GenericUI.EddEntities;
+using ZenbeFen.Frameworks.GenericUI.Observers;
+using ZenbeFen.Frameworks.GenericUI.Observers.Edd;
+using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 using ZenbeFen.Frameworks.GenericUI.Presentation.CoDIA;
+using Xunit;
 using V = CoDIA.Extension.EDDDataTypes.VariableType;
 
 namespace DtmBridge.CoDIA.Tests
@@ -62,12 +70,19 @@ namespace DtmBridge.CoDIA.Tests
         CodiaDtmBridge _Bridge;
 
         public object GetDtmBridge() { return _Bridge ?? (_Bridge = new CodiaDtmBridge(this)); }
+
+        public IDtmRootMenuManager Menus { set { DtmRootMenuManager = value; } }
     }
 
-    /// <summary>A small device model: a U8 variable Parameters.P_A with its attributes, and the DTM function Upload, which runs until cancelled.</summary>
+    /// <summary>
+    /// A small device model: a U8 variable Parameters.P_A and a method Parameters.M_RUN with their attributes,
+    /// and the DTM function Upload, which runs until cancelled. The method, once commanded, runs to its end
+    /// and asks to show the menu M_SETUP.
+    /// </summary>
     public class TestModel : IDeviceModelDataSource
     {
         public const string Variable = "Parameters.P_A";
+        public const string Method = "Parameters.M_RUN";
         public readonly Dictionary<string, CoDIAValue> Values = new Dictionary<string, CoDIAValue>();
         public readonly ManualResetEvent FunctionStarted = new ManualResetEvent(false);
         public bool FunctionCancelled;
@@ -75,12 +90,18 @@ namespace DtmBridge.CoDIA.Tests
         public TestModel()
         {
             Values[Variable] = new ArithmeticEDDVariable(Variable);
+            Values[Method] = new EDDMethod(Method);
             foreach (string text in new[] { "Label", "Help", "HelpLink", "StatusHelpText", "Unit", "Style", "DisplayFormat", "EditFormat" })
-                Values[Variable + "." + text] = new StringValue(text);
-            Values[Variable + ".Handling"] = new EDDHandlingValue(Enums.Handling.Read | Enums.Handling.Write);
-            Values[Variable + ".Validity"] = new BooleanValue(true);
-            Values[Variable + ".Status"] = new StatusValue(EStatus.NORMAL);
-            Values[Variable + ".ParameterImage"] = new LocalizedImageValue(new LocalizedImage("none"));
+                Values[Variable + "." + text] = Values[Method + "." + text] = new StringValue(text);
+            foreach (string entity in new[] { Variable, Method })
+            {
+                Values[entity + ".Handling"] = new EDDHandlingValue(Enums.Handling.Read | Enums.Handling.Write);
+                Values[entity + ".Validity"] = new BooleanValue(true);
+                Values[entity + ".Status"] = new StatusValue(EStatus.NORMAL);
+                Values[entity + ".ParameterImage"] = Values[entity + ".Image"] = new LocalizedImageValue(new LocalizedImage("none"));
+            }
+            Values[Method + ".Value"] = new CommandValue(ECommandState.Idle);
+            Values[Method + ".Result"] = new EDDMethodResultValue(new EDDMethodResult(EDDMethodResult.eEDDMethodResultPostAction.ClearAll, null));
             Values[Variable + ".Type"] = new V.UnsignedInteger();
             Values[Variable + ".Value"] = new U8Value(1);
             Values[Variable + ".Range"] = new NumericRangeCollectionValue(new[] { new NumericRange(new U8Value(0), new U8Value(9)) });
@@ -96,9 +117,19 @@ namespace DtmBridge.CoDIA.Tests
 
         public string Write(DataObjectReferenceValue reference, CoDIAValue value)
         {
-            lock (Values) { Values[reference.ToString()] = value; }
-            Changed?.Invoke(this, EventArgs.Empty);
+            Set(reference.ToString(), value);
+            if (reference.ToString() == Method + ".Value")
+            {
+                Set(Method + ".Result", new EDDMethodResultValue(new EDDMethodResult(EDDMethodResult.eEDDMethodResultPostAction.Submenu, "Root;M_SETUP")));
+                Set(Method + ".Value", new CommandValue(ECommandState.Done));
+            }
             return null;
+        }
+
+        void Set(string reference, CoDIAValue value)
+        {
+            lock (Values) { Values[reference] = value; }
+            Changed?.Invoke(this, EventArgs.Empty);
         }
 
         public LocalizedString GetFunctionText(string functionName)
@@ -166,5 +197,84 @@ namespace DtmBridge.CoDIA.Tests
             Port.Dispose();
             UiThread.Run(() => { Ui.Dispose(); return 0; });
         }
+    }
+
+    /// <summary>The RA33 device model loaded by the module host, with the port and user interface connected and active.</summary>
+    internal sealed class HostedModule : IDisposable
+    {
+        public readonly ModuleHost Host = new ModuleHost("ZenbeFen.Components.CoDIA.DMC.Device.RA33", true);
+        public readonly TestPort Port = new TestPort();
+        public readonly TestUi Ui = UiThread.Run(() => { var ui = new TestUi(); var handle = ui.Handle; return ui; });
+
+        public HostedModule()
+        {
+            Host.Connect(Port, Ui);
+            Assert.True(Host.Activate(5000));
+        }
+
+        public CodiaDtmBridge Bridge { get { return (CodiaDtmBridge)Ui.GetDtmBridge(); } }
+
+        /// <summary>An enabled observer of the entity's attribute, once it has its first value.</summary>
+        public T Observe<T>(IEddEntity entity) where T : IObserver
+        {
+            var observer = UiThread.Run(() => { var created = (T)Bridge.ObserverManager.GetObserver(typeof(T), entity); created.Enabled = true; return created; });
+            Assert.True(System.Threading.SpinWait.SpinUntil(() => observer.UpdatesCount > 0, 5000), typeof(T).Name + " got no value");
+            UiThread.Flush();
+            return observer;
+        }
+
+        public void Dispose()
+        {
+            Port.Dispose();
+            UiThread.Run(() => { Ui.Dispose(); return 0; });
+        }
+    }
+
+    /// <summary>An EDD entity of the user interface, by name.</summary>
+    class Entity : IEddVariable, IEddMenu
+    {
+        public Entity(string name, EddEntityType type) { EntityName = name; EntityType = type; EntityRef = new EddEntityRef(name, type); }
+        public string EntityName { get; }
+        public IEddEntityRef EntityRef { get; }
+        public EddEntityType EntityType { get; }
+        public IEddEntity ParentEntity { get { return null; } }
+        public EddAccessType GetAccessType() { return EddAccessType.Online; }
+    }
+
+    /// <summary>A method of the user interface: its value and result are what their observers report.</summary>
+    class Method : IEddMethod
+    {
+        readonly IObserver _Value, _Result;
+
+        public Method(string name, IObserverManager observers)
+        {
+            EntityName = name;
+            EntityRef = new EddEntityRef(name, EddEntityType.Method);
+            _Value = UiThread.Run(() => observers.GetObserver(typeof(IEddMethodValueObserver), this));
+            _Result = UiThread.Run(() => observers.GetObserver(typeof(IEddMethodResultObserver), this));
+            _Value.ValueChanged += (sender, e) => MethodValueChanged?.Invoke(this, e);
+            _Value.Enabled = true;
+        }
+
+        public string EntityName { get; }
+        public IEddEntityRef EntityRef { get; }
+        public EddEntityType EntityType { get { return EddEntityType.Method; } }
+        public IEddEntity ParentEntity { get { return null; } }
+        public EddAccessType GetAccessType() { return EddAccessType.Online; }
+        public MethodValue MethodValue { get { return (MethodValue)_Value.Value; } }
+        public MethodResult MethodResult { get { return (MethodResult)_Result.Value; } }
+        public event EventHandler MethodValueChanged;
+    }
+
+    /// <summary>A menu of the user interface's menu tree, which tells whether it was jumped to; as the root, it is also the tree.</summary>
+    class MenuItem : IEddManagedMenuItem, IDtmRootMenuManager
+    {
+        public MenuItem(string name, params IEddManagedItem[] children) { Entity = new Entity(name, EddEntityType.Menu); ChildItems = children; }
+        public IEddEntity Entity { get; }
+        public IEddManagedItem[] ChildItems { get; }
+        public IEddManagedMenuItem RootMenuItem { get { return this; } }
+        public bool JumpedTo;
+        public void SelectAndExpand() { }
+        public void JumpToHere() { JumpedTo = true; }
     }
 }
