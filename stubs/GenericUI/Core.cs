@@ -214,7 +214,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Core
             }
             if (IsNumeric(left) && IsNumeric(right))
             {
-                // Floats compare as doubles: their limits (a float type's range) lie beyond decimal's.
+                // Floating values compare as double: their limits (float.MaxValue, ...) do not fit a decimal.
                 return left is float || left is double || right is float || right is double
                     ? Convert.ToDouble(left).CompareTo(Convert.ToDouble(right))
                     : Convert.ToDecimal(left).CompareTo(Convert.ToDecimal(right));
