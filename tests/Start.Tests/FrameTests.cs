@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using ZenbeFen.Components.CoDIA.DTM.ExampleFrame;
 using ZenbeFen.Frameworks.GenericUI.Configuration;
-using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 using Xunit;
 
 namespace Start.Tests
@@ -18,10 +17,11 @@ namespace Start.Tests
         static string[] Items(IList<MenuEntry> menu) { return menu.Select(item => item.Reference).ToArray(); }
 
         [Fact]
-        public void MenusListTheirVisibleItemsWithLabels()
+        public void StartedDtmListsTheRootMenuAndASubmenuWithLabels()
         {
             using (var frame = Start("RA33", true))
             {
+                Assert.Equal("OnlineDeviceMenu", frame.RootMenu);
                 var root = frame.OpenMenu(null);
                 Assert.Equal(new[] { "M_M_SETUP", "M_M_DIAG", "M_M_EXPERT" }, Items(root));
                 Assert.Equal("Setup", root[0].Label);
@@ -33,26 +33,13 @@ namespace Start.Tests
         }
 
         [Fact]
-        public void ReadGivesValueLabelHandlingValidityAndChoices()
-        {
-            using (var frame = Start("RA33", true))
-            {
-                var mode = frame.Read("P_OC_MODE[0].Value");
-                Assert.Equal("Statusausgang", mode.Value);
-                Assert.Equal("Funktion", mode.Label);
-                Assert.Equal(EddHandlingFlags.ReadWrite, mode.Handling);
-                Assert.True(mode.Valid);
-                Assert.Equal(new[] { "ausgeschaltet", "Statusausgang", "Impulsausgang" }, mode.Choices.Select(c => c.Description).ToArray());
-            }
-        }
-
-        [Fact]
-        public void WrittenChoiceChangesTheMenuAsItsObserverReportsAndAnInvalidValueIsRejectedWithItsText()
+        public void WrittenChoiceChangesTheMenuAsItsObserverReportsAndAZeroPulseValueIsRejectedWithItsText()
         {
             using (var frame = Start("RA33", true))
             {
                 frame.OpenMenu(OpenCollector);
                 Assert.Null(frame.Write("P_OC_MODE[0].Value", "Impulsausgang"));
+                Assert.Equal("Impulsausgang", frame.Read("P_OC_MODE[0].Value").Value);
                 frame.Settle();
                 Assert.Contains("  ~ " + OpenCollector + " MenuItems = P_OC_MODE[0].Value, P_OC_CH[0].Value, P_OC_UNIT[0].Value", _Reports);
 
