@@ -1,43 +1,4 @@
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using Xunit;
-
-namespace RA33.Tests
+static partial class Model
 {
-    /// <summary>Builds the RA33 datasets as the program does: the device model assembly loaded by name into the host.</summary>
-    static class Model
-    {
-        public static DeviceModelHost Online() { return DeviceModelHost.Load("ZenbeFen.Components.CoDIA.DMC.Device.RA33", "OnlineDeviceModelDatasetSession"); }
-
-        public static DeviceModelHost Offline() { return DeviceModelHost.Load("ZenbeFen.Components.CoDIA.DMC.Device.RA33", "OfflineDeviceModelDatasetSession"); }
-
-        public static void Accept(this DeviceModelHost host, string path, object value)
-        {
-            string error;
-            Assert.True(host.Write(path, value, out error), path + " = " + value + " rejected: " + error);
-        }
-
-        /// <summary>Writes a value that must be rejected; returns the error text id and checks that the old value stays.</summary>
-        public static string Reject(this DeviceModelHost host, string path, object value)
-        {
-            string error;
-            var old = host.Find(path).ObjectValue;
-            Assert.False(host.Write(path, value, out error), path + " = " + value + " accepted");
-            Assert.Equal(old, host.Find(path).ObjectValue);
-            return error;
-        }
-
-        public static object Value(this DeviceModelHost host, string path) { return host.Find(path).ObjectValue; }
-
-        public static bool Visible(this DeviceModelHost host, string path) { return host.Find(path).IsVisible; }
-
-        public static string Label(this DeviceModelHost host, string path) { return host.Find(path).Label.ToString(); }
-
-        /// <summary>Whether the choice with the device value is offered.</summary>
-        public static bool Offered(this DeviceModelHost host, string path, uint value)
-        {
-            var list = ((EDDEnumerated8DataObject)host.Find(path)).EnumList;
-            return list.IsValid(list.PositionOf(value));
-        }
-    }
+    const string DeviceAssembly = "ZenbeFen.Components.CoDIA.DMC.Device.RA33";
 }
