@@ -140,14 +140,6 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge
 		}
 
 		/// <summary>
-		/// Whether the DTM may show its own (modal) dialogs.
-		/// </summary>
-		public bool PrivateDialogsAllowed
-		{
-			get { return GetPrivateDialogsAllowed(); }
-		}
-
-		/// <summary>
 		/// Connects a plugin (a custom control) to the bridge.
 		/// </summary>
 		public IDtmPluginConnector CreatePluginConnector(string pluginName, object plugin, string initString)
