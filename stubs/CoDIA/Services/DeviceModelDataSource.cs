@@ -160,7 +160,7 @@ namespace CoDIA.Services.Implementation
             switch (attribute)
             {
                 case "Label":
-                    return (CoDIAValue)dataObject.Label ?? new StringValue(string.Empty);
+                    return (CoDIAValue)dataObject.Label ?? new StringValue(dataObject.Name);
                 case "Help":
                     return Text(dataObject.Help);
                 case "Validity":
