@@ -1,8 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Frameworks.DeviceApplicationModules;
 using ZenbeFen.Components.CoDIA.DTM.Start;
 using ZenbeFen.Frameworks.GenericUI.Commands;
@@ -119,14 +124,28 @@ namespace ZenbeFen.Components.CoDIA.DTM.ExampleFrame
             Wait();
             var current = (IEddVariableValue)Observe(typeof(IEddVariableValueObserver), entity).Value;
             var choice = ((IEddEnumItem[])Observe(typeof(IEddEnumItemsObserver), entity).Value ?? new IEddEnumItem[0]).FirstOrDefault(item => item.Description == text);
-            object value = choice != null ? choice.Value : (object)text;
-            object numeric = current.Converter().ToNumeric();
-            if (numeric is GuiKFloat32)
-                value = new GuiKFloat32(Convert.ToSingle(value), ((GuiKFloat32)numeric).Precision);
-            else if (numeric is GuiKFloat64)
-                value = new GuiKFloat64(Convert.ToDouble(value), ((GuiKFloat64)numeric).Precision);
+            object value = choice != null ? choice.Value : Typed(current.NativeValue, text);
             var finished = Execute(Bridge.EddCommandFactory.CreateEddWriteCommand(entity, current.Converter().CreateValue(value)));
             return ErrorText(finished.Error);
+        }
+
+        /// <summary>
+        /// The typed text as the value converter takes it for a value of the current one's kind: a date,
+        /// time, duration, IP address or K-float (with the current value's decimals) in its wrapper; a
+        /// text or a number as typed.
+        /// </summary>
+        static object Typed(object current, string text)
+        {
+            var culture = CultureInfo.CurrentCulture;
+            if (current is IEDDDate) return new EddDate(DateTime.Parse(text, culture));
+            if (current is IEDDDateAndTimeDataType) return new EddDateTime(DateTime.Parse(text, culture));
+            if (current is IEDDTimeDataType) return new EddTime(DateTime.Parse(text, culture), ((IEDDTimeDataType)current).HideDate);
+            if (current is IEDDTimeValueDataType) return new EddTimeValue(TimeSpan.Parse(text, culture));
+            if (current is IEDDDurationDataType) return new EddDuration(TimeSpan.Parse(text, culture));
+            if (current is IIP4Value) return new GuiIP4Address(text.Split('.').Aggregate(0u, (address, octet) => address << 8 | byte.Parse(octet, culture)));
+            if (current is IKFloat32Value) return new GuiKFloat32(float.Parse(text, culture), ((IKFloat32Value)current).Value.DecimalPlaces);
+            if (current is IKFloat64Value) return new GuiKFloat64(double.Parse(text, culture), ((IKFloat64Value)current).Value.DecimalPlaces);
+            return text;
         }
 
         /// <summary>Executes the EDD method; null, or why it failed.</summary>
@@ -170,6 +189,14 @@ namespace ZenbeFen.Components.CoDIA.DTM.ExampleFrame
                 error = function + " did not end.";
             state.FunctionChanged -= changed;
             return error;
+        }
+
+        /// <summary>What the stand-in device holds at the CDI address "group/index[element]", shown as the observers' values are.</summary>
+        public string DeviceValue(string address)
+        {
+            int[] numbers = address.Split(new[] { '/', '[', ']' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToArray();
+            object value = Host.Device.Read(new CdiAddress(numbers[0], numbers[1], numbers.Length > 2 ? numbers[2] : 0));
+            return Show(value is CoDIAValue ? ((CoDIAValue)value).BoxedValue : value);
         }
 
         /// <summary>Asks the DTM to show help; the user interface reports the help message.</summary>

@@ -16,12 +16,13 @@ commands:
   menu [MENU]          open a menu (the root menu without MENU) and list its visible items
   menu N               open item N of the menu listed last
   read VARIABLE|N      value, unit, label, handling, validity, choices of a variable
-  write VARIABLE|N VALUE  write a number, a text or a choice's description
+  write VARIABLE|N VALUE  write a number, a text, a date, a time or duration, an IP address or a choice's description
   method METHOD        execute an EDD method
   invoke FUNCTION      invoke a DTM function
   cancel               cancel the DTM function invoked last
   help [dtm|device] [CONTEXT]  show help
   upload | download    upload from or download to the device
+  device GROUP/INDEX[ELEMENT]  the value the stand-in device holds at that CDI address
   close                close the user interface and end";
 
         static int Main(string[] args)
@@ -62,7 +63,7 @@ commands:
                                     Console.WriteLine("  help: " + info.Help);
                                 break;
                             case "write":
-                                string error = frame.Write(name, rest);
+                                string error = frame.Write(name, rest ?? "");
                                 Console.WriteLine(error == null ? "written" : "rejected: " + error);
                                 break;
                             case "method":
@@ -83,6 +84,9 @@ commands:
                             case "download":
                                 int sent = frame.Host.Device.Received.Count;
                                 Console.WriteLine(Outcome("downloaded", frame.Transfer("Download")) + ", the device received " + (frame.Host.Device.Received.Count - sent) + " values");
+                                break;
+                            case "device":
+                                Console.WriteLine("device " + name + " = " + frame.DeviceValue(name));
                                 break;
                             case "close":
                                 Console.WriteLine(Outcome("closed", frame.Close()));

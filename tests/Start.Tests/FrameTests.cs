@@ -63,6 +63,18 @@ namespace Start.Tests
         }
 
         [Fact]
+        public void WrittenTextAndTimeReadBackAsTyped()
+        {
+            using (var frame = Start("RS33", true))
+            {
+                Assert.Null(frame.Write("P_AX_NAME[0].Value", "Vorl."));
+                Assert.Equal("Vorl.", frame.Read("P_AX_NAME[0].Value").Value);
+                Assert.Null(frame.Write("P_TA_FROM[0].Value", "06:30:00"));
+                Assert.Equal("06:30:00", frame.Read("P_TA_FROM[0].Value").Value);
+            }
+        }
+
+        [Fact]
         public void ShowHelpSendsTheHelpMessageToTheUserInterface()
         {
             using (var frame = Start("RA33", true))
