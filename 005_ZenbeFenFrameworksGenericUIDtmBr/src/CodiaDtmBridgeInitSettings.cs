@@ -124,6 +124,23 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
 				return _dtmToolbarMenu;
 			}
 		}
+		/// <summary>
+		/// The help files that the port's module configuration or init string names; null when not set.
+		/// </summary>
+		public string DtmHelpFile
+		{
+			get
+			{
+				return _ControlPort.Configuration.DtmHelpFile;
+			}
+		}
+		public string DeviceHelpFile
+		{
+			get
+			{
+				return _ControlPort.Configuration.DeviceHelpFile;
+			}
+		}
 		public CodiaControlPort ControlPort
 		{
 			get

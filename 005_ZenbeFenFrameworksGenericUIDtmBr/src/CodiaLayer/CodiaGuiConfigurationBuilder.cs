@@ -50,5 +50,15 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
             // .. and return it
             return dtmSettings;
         }
+
+        /// <summary>
+        /// Creates the help settings from the help files that the init settings name.
+        /// </summary>
+        public override DtmUserInterfaceHelpSettings CreateDtmHelpSettings()
+        {
+            CodiaDtmBridgeInitSettings initSettings = (CodiaDtmBridgeInitSettings)GetInitSettings();
+
+            return new DtmUserInterfaceHelpSettings(initSettings.DtmHelpFile, initSettings.DeviceHelpFile);
+        }
     }
 }

@@ -14,6 +14,8 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
             private string      _DeviceModelDataPort;
             private string      _RootMenu;
             private string      _IdentificationAreaMenu;
+            private string      _DtmHelpFile;
+            private string      _DeviceHelpFile;
 
             /// <summary>
             /// Defaults to false in the constructor, so a missing or unparsable setting means no
@@ -81,6 +83,8 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
                     result._DeviceModelDataPort = ModuleConfiguration.SafeGetAttributeValue(moduleConfig, ModuleConfiguration.ConfigurationAttributes.DeviceModelDataPort);
                     result._RootMenu = ModuleConfiguration.SafeGetAttributeValue(moduleConfig, ModuleConfiguration.ConfigurationAttributes.RootMenu);
                     result._IdentificationAreaMenu = ModuleConfiguration.SafeGetAttributeValue(moduleConfig, ModuleConfiguration.ConfigurationAttributes.IdentificationAreaMenu);
+                    result._DtmHelpFile = ModuleConfiguration.SafeGetAttributeValue(moduleConfig, ModuleConfiguration.ConfigurationAttributes.DtmHelpFile);
+                    result._DeviceHelpFile = ModuleConfiguration.SafeGetAttributeValue(moduleConfig, ModuleConfiguration.ConfigurationAttributes.DeviceHelpFile);
                 }
                 else
                 {
@@ -91,6 +95,8 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
                     result._DeviceModelDataPort = ModuleConfiguration.SafeGetAttributeValue(initStringParameters, ModuleConfiguration.ConfigurationAttributes.DeviceModelDataPort);
                     result._RootMenu = ModuleConfiguration.SafeGetAttributeValue(initStringParameters, ModuleConfiguration.ConfigurationAttributes.RootMenu);
                     result._IdentificationAreaMenu = ModuleConfiguration.SafeGetAttributeValue(initStringParameters, ModuleConfiguration.ConfigurationAttributes.IdentificationAreaMenu);
+                    result._DtmHelpFile = ModuleConfiguration.SafeGetAttributeValue(initStringParameters, ModuleConfiguration.ConfigurationAttributes.DtmHelpFile);
+                    result._DeviceHelpFile = ModuleConfiguration.SafeGetAttributeValue(initStringParameters, ModuleConfiguration.ConfigurationAttributes.DeviceHelpFile);
                 }
                     
 
@@ -207,6 +213,30 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
                 get
                 {
                     return _IdentificationAreaMenu;
+                }
+            }
+
+
+            /// <summary>
+            /// 	Gets the DTM's help file (its name may hold {LANG}); null if not specified.
+            /// </summary>
+            public string DtmHelpFile
+            {
+                get
+                {
+                    return _DtmHelpFile;
+                }
+            }
+
+
+            /// <summary>
+            /// 	Gets the device's help file (its name may hold {LANG}); null if not specified.
+            /// </summary>
+            public string DeviceHelpFile
+            {
+                get
+                {
+                    return _DeviceHelpFile;
                 }
             }
 
