@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using ZenbeFen.Components.CoDIA.DTM.ExampleFrame;
 using ZenbeFen.Frameworks.GenericUI.Configuration;
@@ -75,12 +76,14 @@ namespace Start.Tests
         }
 
         [Fact]
-        public void ShowHelpSendsTheHelpMessageToTheUserInterface()
+        public void ShowHelpSendsTheLocatedHelpFilesThatTheModuleConfigurationNames()
         {
             using (var frame = Start("RA33", true))
             {
+                Assert.Null(frame.ShowHelp(HelpOrigin.Dtm, "P_OC_MODE"));
                 Assert.Null(frame.ShowHelp(HelpOrigin.Device, "P_OC_MODE"));
-                Assert.Contains("help: file '', context 'P_OC_MODE'", _Reports);
+                Assert.Equal(new[] { "DtmHelp_en.chm", "DeviceHelp_en.chm" }, _Reports.Select(report => Path.GetFileName(report.Split('\'')[1])));
+                Assert.EndsWith("', context 'P_OC_MODE'", _Reports[1]);
             }
         }
 

@@ -29,7 +29,8 @@ namespace CoDIA.Frameworks.DeviceApplicationModules
     /// services: the device model's data access and subscriptions under the alias "DeviceModel",
     /// messaging under "Messaging", function execution under "FunctionManager" and the function
     /// manager's data under "FunctionManagerData". The module directory (in the temp folder) holds
-    /// the GUI configuration file that a port's module configuration names.
+    /// the GUI configuration file and the help files that a port's module configuration names; the
+    /// help files are blank placeholders, in English only (the GUI configuration's default language).
     /// </summary>
     public sealed class ModuleHost
     {
@@ -41,6 +42,9 @@ namespace CoDIA.Frameworks.DeviceApplicationModules
             new KeyValuePair<string, Type>("FunctionManager", typeof(IFunctionExecutionServer)),
             new KeyValuePair<string, Type>("FunctionManagerData", typeof(IBaseSubscriptionServer)),
         };
+
+        private const string DtmHelpFile = "DtmHelp_{LANG}.chm";
+        private const string DeviceHelpFile = "DeviceHelp_{LANG}.chm";
 
         private readonly ModuleServices _Services;
         private readonly string _ModuleName;
@@ -61,6 +65,11 @@ namespace CoDIA.Frameworks.DeviceApplicationModules
             _ModuleDir = Path.Combine(Path.GetTempPath(), "CoDIA.Modules", deviceModelAssemblyName);
             Directory.CreateDirectory(_ModuleDir);
             if (!File.Exists(ConfigurationFile)) File.WriteAllText(ConfigurationFile, "<GuiConfiguration/>");
+            foreach (string helpFile in new[] { DtmHelpFile, DeviceHelpFile })
+            {
+                string placeholder = Path.Combine(_ModuleDir, helpFile.Replace("{LANG}", "en"));
+                if (!File.Exists(placeholder)) File.WriteAllText(placeholder, string.Empty);
+            }
 
             _Services = new ModuleServices(_ModuleName, new DeviceModelDataSource(Model, Device));
             _Services.ShowErrorMessage = (title, description) => ShowMessage(title + ": " + description);
@@ -95,7 +104,7 @@ namespace CoDIA.Frameworks.DeviceApplicationModules
 
         /// <summary>
         /// Connects the port as the module builder does: gives it the control, the module
-        /// configuration (module directory, GUI configuration and schema files), a server for each
+        /// configuration (module directory, GUI configuration and schema files, help files), a server for each
         /// required service and the initialization data of the open GUI function.
         /// </summary>
         public void Connect(DynamicPortBase port, Control control)
@@ -105,6 +114,8 @@ namespace CoDIA.Frameworks.DeviceApplicationModules
                 { "ModuleDir", _ModuleDir },
                 { "SpecificConfigurationFile", ConfigurationFile },
                 { "SpecificConfigurationSchemaFile", Path.Combine(_ModuleDir, "GuiConfiguration.xsd") },
+                { "DtmHelpFile", DtmHelpFile },
+                { "DeviceHelpFile", DeviceHelpFile },
             };
             FunctionIdentifier function = new FunctionIdentifier(_Online ? "OnlineParameterize" : "OfflineParameterize", 0, _ModuleName, port.GetType().Name);
             FunctionInstanceHandle handle = _Services.Functions.OpenGuiFunction(function, () => Log.Debug(this, "The user interface of " + function.FunctionName + " was closed."));
