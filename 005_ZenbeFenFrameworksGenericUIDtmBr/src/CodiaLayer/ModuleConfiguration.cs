@@ -217,9 +217,6 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
             }
 
 
-            /// <summary>
-            /// 	Gets the DTM's help file (its name may hold {LANG}); null if not specified.
-            /// </summary>
             public string DtmHelpFile
             {
                 get
@@ -229,9 +226,6 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
             }
 
 
-            /// <summary>
-            /// 	Gets the device's help file (its name may hold {LANG}); null if not specified.
-            /// </summary>
             public string DeviceHelpFile
             {
                 get
