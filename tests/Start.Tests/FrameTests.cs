@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using ZenbeFen.Components.CoDIA.DTM.ExampleFrame;
 using ZenbeFen.Frameworks.GenericUI.Configuration;
@@ -63,12 +64,26 @@ namespace Start.Tests
         }
 
         [Fact]
-        public void ShowHelpSendsTheHelpMessageToTheUserInterface()
+        public void WrittenTextAndTimeReadBackAsTyped()
+        {
+            using (var frame = Start("RS33", true))
+            {
+                Assert.Null(frame.Write("P_AX_NAME[0].Value", "Vorl."));
+                Assert.Equal("Vorl.", frame.Read("P_AX_NAME[0].Value").Value);
+                Assert.Null(frame.Write("P_TA_FROM[0].Value", "06:30:00"));
+                Assert.Equal("06:30:00", frame.Read("P_TA_FROM[0].Value").Value);
+            }
+        }
+
+        [Fact]
+        public void ShowHelpSendsTheLocatedHelpFilesThatTheModuleConfigurationNames()
         {
             using (var frame = Start("RA33", true))
             {
+                Assert.Null(frame.ShowHelp(HelpOrigin.Dtm, "P_OC_MODE"));
                 Assert.Null(frame.ShowHelp(HelpOrigin.Device, "P_OC_MODE"));
-                Assert.Contains("help: file '', context 'P_OC_MODE'", _Reports);
+                Assert.Equal(new[] { "DtmHelp_en.chm", "DeviceHelp_en.chm" }, _Reports.Select(report => Path.GetFileName(report.Split('\'')[1])));
+                Assert.EndsWith("', context 'P_OC_MODE'", _Reports[1]);
             }
         }
 
