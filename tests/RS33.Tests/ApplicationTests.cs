@@ -9,6 +9,7 @@ namespace RS33.Tests
         public void LimitShowsItsSettingsForAWatchedChannelAndSwitchesOffWithIt()
         {
             var host = Model.Online();
+            host.Find("$.Parameters.P_OPT_AO").ObjectValue = (byte)1;
             Assert.False(host.Visible("$.Parameters.P_LMT_TYP[0].Value"));
 
             host.Accept("$.Parameters.P_LMT_CH[0].Value", 2);
@@ -30,6 +31,7 @@ namespace RS33.Tests
         public void TariffShowsTimeWindowOrLimitByKindAndSwitchingItOffReleasesItsInputAndCounters()
         {
             var host = Model.Online();
+            host.Accept("$.Parameters.P_OPT_TARF", 1);
             host.Accept("$.Parameters.P_TA_TARIF[0].Value", 9);
             Assert.True(host.Visible("$.Parameters.P_TA_FROM[0].Value"));
             Assert.True(host.Visible("$.Parameters.P_TA_TO[0].Value"));

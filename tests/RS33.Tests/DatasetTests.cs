@@ -34,8 +34,8 @@ namespace RS33.Tests
             var online = Model.Online();
             var offline = Model.Offline();
 
-            Assert.Equal(new[] { "M_M_SETUP", "M_M_DIAG", "M_M_EXPERT" }, Names(online, online.MenuRoot));
-            Assert.Equal(new[] { "M_M_SETUP", "M_M_EXPERT" }, Names(offline, offline.MenuRoot));
+            Assert.Equal(new[] { "Parameters.P_P_LANG", "M_M_SETUP", "M_M_DIAG", "M_M_EXPERT" }, Names(online, online.MenuRoot));
+            Assert.Equal(new[] { "Parameters.P_P_LANG", "M_M_SETUP", "M_M_EXPERT" }, Names(offline, offline.MenuRoot));
             Assert.Equal("Digital 2", online.Label("$.M_M_SETUP_M_ESETUP_M_INPUTS_M_DIG[1].Menu"));
             Assert.Equal("Open Collector 1", offline.Label("$.M_M_EXPERT_M_OUT_OUT_OC[0].Menu"));
             Assert.Equal("Messwert 3", online.Label("$.M_M_DIAG_D_MVAL_F_D_MV_X[2].Menu"));
@@ -57,6 +57,7 @@ namespace RS33.Tests
         {
             var online = Model.Online();
             var offline = Model.Offline();
+            online.Accept("$.Parameters.P_CANCHGDT", 1);
 
             Assert.Contains("M_M_SETUP_M_DATI", Names(online, (EDDMenuDataObject)online.Find("$.M_M_SETUP")));
             Assert.True(online.Visible("$.M_M_SETUP_M_DATI_SEQ_DATI"));

@@ -8,6 +8,7 @@ namespace RS33.Tests
         public void TariffFunctionMakesTheTariffCountOnTheInputAndOtherFunctionsGiveItBack()
         {
             var host = Model.Online();
+            host.Accept("$.Parameters.P_OPT_TARF", 1);
             host.Accept("$.Parameters.P_TA_TARIF[1].Value", 3);
 
             host.Accept("$.Parameters.P_D_FCTN[1].Value", 3);
