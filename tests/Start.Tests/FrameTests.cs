@@ -87,7 +87,7 @@ namespace Start.Tests
             using (var frame = Start("RS33", false))
             {
                 Assert.Equal("OfflineDeviceMenu", frame.RootMenu);
-                Assert.Equal(new[] { "M_M_SETUP", "M_M_EXPERT" }, Items(frame.OpenMenu(null)));
+                Assert.Equal(new[] { "P_P_LANG", "M_M_SETUP", "M_M_EXPERT" }, Items(frame.OpenMenu(null)));
                 Assert.Null(frame.Write("P_AX_SIGNL[1].Value", "0"));
                 Assert.EndsWith("ERR_T_AND_P_ARE_OFF", frame.Write("P_AX_SIGNL[0].Value", "0"));
             }
