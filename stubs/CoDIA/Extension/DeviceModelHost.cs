@@ -278,8 +278,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
                 label = new LocalizedString(dynamicLabel.Text.ResourceNamespace, dynamicLabel.Text.ResourceKey, dynamicLabel.Text.Uuid,
                     dynamicLabel.Text.DefaultText, dynamicLabel.Text.Id,
                     dynamicLabel.Args == null || dynamicLabel.Args.Length == 0 ? null : dynamicLabel.Args.Select(a => IsPlaceholder(a) ? index + 1 : a).ToArray());
-            if (label != null)
-                dataObject.Label = new LocalizedStringValue(label);
+            dataObject.Label = new LocalizedStringValue(label ?? new LocalizedString(null, null, null, dataObject.Name, null));
             dataObject.Help = field.GetCustomAttribute<ConstantHelpAttribute>()?.Text;
 
             var unit = field.GetCustomAttribute<ConstantUnitAttribute>();
