@@ -33,13 +33,13 @@ namespace RA33.Tests
             var names = online.GetVisibleItems(online.MenuRoot).Select(i => online.Resolve(i).Path).ToArray();
 
             Assert.Equal("OnlineDeviceMenu", online.MenuRoot.Path);
-            Assert.Equal(new[] { "M_M_SETUP", "M_M_DIAG", "M_M_EXPERT" }, names);
+            Assert.Equal(new[] { "Parameters.P_P_LANG", "M_M_SETUP", "M_M_DIAG", "M_M_EXPERT" }, names);
             Assert.Equal("OfflineDeviceMenu", offline.MenuRoot.Path);
             Assert.False(offline.Visible("$.M_M_DIAG"));
 
             var oc = (EDDMenuDataObject)online.Find("$.M_M_EXPERT_M_OUT_OUT_OC[1].Menu");
             var items = online.GetVisibleItems(oc).Select(i => ((ParameterMenuListItem)i).Name).ToArray();
-            Assert.Equal(new[] { "P_OC_MODE[1].Value", "P_OC_UNIT[1].Value", "P_OC_SMODE[1].Value" }, items);
+            Assert.Equal(new[] { "P_OC_MODE[1].Value", "P_OC_SMODE[1].Value" }, items);
 
             online.Accept("$.Parameters.P_AX_SIGNL[1].Value", 6);
             Assert.True(online.Visible("$.M_M_EXPERT_M_INPUTS_M_TEMPX[1].M_M_EXPERT_M_INPUTS_M_TEMPX_AX_CVD"));

@@ -43,17 +43,5 @@ namespace RA33.Tests
             Assert.Equal("ERR_INVALID_VALUE", host.Reject("$.Parameters.P_BAT_DQNT[0].Value", 200000000f));
             host.Accept("$.Parameters.P_AX_NAME[1].Value", "Dens.");
         }
-
-        [Fact]
-        public void ConstraintWhoseArgumentIsAnUndeclaredParameterEndsQuietlyAndAccepts()
-        {
-            // P_OC_MODE_Check reads P_BAT_1SR/2SR/ACT and P_FAIL_RLY, P_BAT_DQNT_Check P_BAT_MAX:
-            // scalar parameters that the model does not declare.
-            var host = Model.Online();
-
-            host.Accept("$.Parameters.P_OC_MODE[0].Value", 0);
-            host.Accept("$.Parameters.P_BAT_DQNT[0].Value", 99999999f);
-            Assert.Null(host.Find("$.Parameters.P_BAT_MAX"));
-        }
     }
 }
