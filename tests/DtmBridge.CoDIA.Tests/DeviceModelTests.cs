@@ -42,7 +42,7 @@ namespace DtmBridge.CoDIA.Tests
                 Assert.Equal("Open Collector 2", module.Observe<IEddLabelObserver>(_Menu).Value);
                 Assert.Equal("DefaultMenu", module.Observe<IEddStyleObserver>(_Menu).Value);
                 Assert.True(module.Observe<IEddValidityObserver>(_Menu).Value);
-                Assert.Equal(new[] { "P_OC_MODE[1].Value", "P_OC_UNIT[1].Value", "P_OC_SMODE[1].Value" }, module.Observe<IEddMenuItemsObserver>(_Menu).Value.Select(i => i.EntityRef.Reference));
+                Assert.Equal(new[] { "P_OC_MODE[1].Value", "P_OC_SMODE[1].Value" }, module.Observe<IEddMenuItemsObserver>(_Menu).Value.Select(i => i.EntityRef.Reference));
             }
         }
 
@@ -54,7 +54,7 @@ namespace DtmBridge.CoDIA.Tests
                 var items = module.Observe<IEddMenuItemsObserver>(_Menu);
                 var pulses = new CodiaEddVariableValue(new U8Value(2), EddVariableType.UnsignedInteger8);
                 Assert.Null(Commands.Execute(module.Bridge.EddCommandFactory.CreateEddWriteCommand(_Mode, pulses)).Error);
-                Assert.True(SpinWait.SpinUntil(() => items.Value.Length == 3 && items.Value[1].EntityRef.Reference == "P_OC_CH[1].Value", 5000));
+                Assert.True(SpinWait.SpinUntil(() => items.Value.Length == 2 && items.Value[1].EntityRef.Reference == "P_OC_CH[1].Value", 5000));
 
                 var tooWide = new CodiaEddVariableValue(new FloatValue(2000), EddVariableType.Float);
                 var rejected = Commands.Execute(module.Bridge.EddCommandFactory.CreateEddWriteCommand(_Width, tooWide));

@@ -23,11 +23,11 @@ namespace Start.Tests
             {
                 Assert.Equal("OnlineDeviceMenu", frame.RootMenu);
                 var root = frame.OpenMenu(null);
-                Assert.Equal(new[] { "M_M_SETUP", "M_M_DIAG", "M_M_EXPERT" }, Items(root));
-                Assert.Equal("Setup", root[0].Label);
-                Assert.Equal("menu", root[0].Kind);
+                Assert.Equal(new[] { "P_P_LANG", "M_M_SETUP", "M_M_DIAG", "M_M_EXPERT" }, Items(root));
+                Assert.Equal("Setup", root[1].Label);
+                Assert.Equal("menu", root[1].Kind);
                 var outputs = frame.OpenMenu(OpenCollector);
-                Assert.Equal(new[] { "P_OC_MODE[0].Value", "P_OC_UNIT[0].Value", "P_OC_SMODE[0].Value" }, Items(outputs));
+                Assert.Equal(new[] { "P_OC_MODE[0].Value", "P_OC_SMODE[0].Value" }, Items(outputs));
                 Assert.Equal("Funktion", outputs[0].Label);
             }
         }
@@ -41,7 +41,7 @@ namespace Start.Tests
                 Assert.Null(frame.Write("P_OC_MODE[0].Value", "Impulsausgang"));
                 Assert.Equal("Impulsausgang", frame.Read("P_OC_MODE[0].Value").Value);
                 frame.Settle();
-                Assert.Contains("  ~ " + OpenCollector + " MenuItems = P_OC_MODE[0].Value, P_OC_CH[0].Value, P_OC_UNIT[0].Value", _Reports);
+                Assert.Contains("  ~ " + OpenCollector + " MenuItems = P_OC_MODE[0].Value, P_OC_CH[0].Value", _Reports);
 
                 Assert.EndsWith("ERR_NOT_NULL", frame.Write("P_OC_IWERT[1].Value", "0"));
                 Assert.Equal("1", frame.Read("P_OC_IWERT[1].Value").Value);
