@@ -41,9 +41,10 @@ namespace RA33.Tests
             var items = online.GetVisibleItems(oc).Select(i => ((ParameterMenuListItem)i).Name).ToArray();
             Assert.Equal(new[] { "P_OC_MODE[1].Value", "P_OC_UNIT[1].Value", "P_OC_SMODE[1].Value" }, items);
 
-            online.Accept("$.Parameters.P_AX_SIGNL[1].Value", 6);
-            Assert.True(online.Visible("$.M_M_EXPERT_M_INPUTS_M_TEMPX[1].M_M_EXPERT_M_INPUTS_M_TEMPX_AX_CVD"));
-            Assert.False(online.Visible("$.M_M_EXPERT_M_INPUTS_M_TEMPX[0].M_M_EXPERT_M_INPUTS_M_TEMPX_AX_CVD"));
+            online.Accept("$.Parameters.P_OPT_CVD", 1);
+            online.Accept("$.Parameters.P_AX_SIGNL[0].Value", 6);
+            Assert.True(online.Visible("$.M_M_EXPERT_M_INPUTS_M_TEMPX[0].M_M_EXPERT_M_INPUTS_M_TEMPX_AX_CVD"));
+            Assert.False(online.Visible("$.M_M_EXPERT_M_INPUTS_M_TEMPX[1].M_M_EXPERT_M_INPUTS_M_TEMPX_AX_CVD"));
             Assert.False(online.Visible("$.M_FIELDCAR"));
         }
 

@@ -67,17 +67,5 @@ namespace RA33.Tests
             Assert.True(mode.IsDeviceWritable);
             Assert.True(channel.IsDeviceWritable);
         }
-
-        [Fact]
-        public void DependencyWhoseArgumentIsAnUndeclaredParameterEndsQuietlyAndLeavesTheObject()
-        {
-            // P_OC_UNIT_Visibility reads P_DIM_RES, P_OC_CH_ChoiceText P_A1_KIND and P_CMP_*: undeclared.
-            var host = Model.Online();
-            host.Accept("$.Parameters.P_OC_MODE[0].Value", 0);
-
-            Assert.True(host.Visible("$.Parameters.P_OC_UNIT[0].Value"));
-            var channel = ((EDDEnumerated8DataObject)host.Find("$.Parameters.P_OC_CH[0].Value")).EnumList;
-            Assert.Same(channel.GetCompleteList()[1].Description, channel.GetDescription(1));
-        }
     }
 }

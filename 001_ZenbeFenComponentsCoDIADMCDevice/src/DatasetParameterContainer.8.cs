@@ -1,0 +1,660 @@
+using System;
+
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.Services;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
+
+using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Rules;
+
+using CoDIA.Extension.EDDDataTypes;
+
+namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
+{
+	public partial class DatasetParameterContainer : DataObjectContainerBase
+	{
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DependencyAttribute(typeof(P_A1_COMMA_ChoiceVisibility))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		[DynamicEDDEnumeratedList(typeof(EN_Comma_List))]
+		[Constraint(typeof(EDDEnumValidationRule))]
+		public EDDEnumerated8DataObject P_A1_COMMA = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantFloatDefault(0f)]
+		public EDDFloatDataObject P_A1_DAMP = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		[DynamicEDDEnumeratedList(typeof(EN_DimFlow_List))]
+		[Constraint(typeof(EDDEnumValidationRule))]
+		public EDDEnumerated8DataObject P_A1_DIM = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DependencyAttribute(typeof(P_A1_DIM_I_ChoiceVisibility), "$.Parameters.P_A1_KIND")]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		[DynamicEDDEnumeratedList(typeof(EN_DimVolume_List))]
+		[Constraint(typeof(EDDEnumValidationRule))]
+		[Constraint(typeof(P_A1_DIM_I_Check), "$.Parameters.P_A1_KIND")]
+		public EDDEnumerated8DataObject P_A1_DIM_I = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DependencyAttribute(typeof(P_A1_EBO_Visibility))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		[Constraint(typeof(P_A1_EBO_Check))]
+		public EDDEnumerated8DataObject P_A1_EBO = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantKFloat32Default(0f)]
+		public KFloat32DataObject P_A1_ERRVL = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantKFloat32Default(0f)]
+		[Constraint(typeof(P_A1_IO_Check), "$.Parameters.P_A1_IU")]
+		public KFloat32DataObject P_A1_IO = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DependencyAttribute(typeof(P_A1_IPW_ChoiceVisibility), "$.Parameters.P_A1_KIND")]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		[DynamicEDDEnumeratedList(typeof(EN_DimImpuls_List))]
+		[Constraint(typeof(EDDEnumValidationRule))]
+		public EDDEnumerated8DataObject P_A1_IPW = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantKFloat32Default(0f)]
+		[Constraint(typeof(P_A1_IU_Check), "$.Parameters.P_A1_IO")]
+		public KFloat32DataObject P_A1_IU = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		[DynamicEDDEnumeratedList(typeof(EN_KindFLow_List))]
+		[Constraint(typeof(EDDEnumValidationRule))]
+		public EDDEnumerated8DataObject P_A1_KIND = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantStringDefault("")]
+		[Constraint(typeof(P_A1_NAME_Check))]
+		public EDDStringEUCDataObject P_A1_NAME = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		public EDDEnumerated8DataObject P_A1_NE43 = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		public EDDEnumerated8DataObject P_A1_ONERR = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantKFloat32Default(0f)]
+		[Constraint(typeof(P_A1_SCALH_Check), "$.Parameters.P_A1_SCALL")]
+		public KFloat32DataObject P_A1_SCALH = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DependencyAttribute(typeof(P_A1_SCALL_Visibility), "$.Parameters.P_A1_SIGNL")]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantKFloat32Default(0f)]
+		public KFloat32DataObject P_A1_SCALL = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		[DynamicEDDEnumeratedList(typeof(EN_SignalAnalog1_List))]
+		[Constraint(typeof(EDDEnumValidationRule))]
+		public EDDEnumerated8DataObject P_A1_SIGNL = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantKFloat32Default(0f)]
+		public KFloat32DataObject P_A1_SO = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantKFloat32Default(0f)]
+		public KFloat32DataObject P_A1_SU = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DependencyAttribute(typeof(P_AO_CH_ChoiceText), "$.Parameters.P_A1_KIND", "$.Parameters.P_CMP_MED", "$.Parameters.P_CMP_MOD", "$.Parameters.P_CMP_RES")]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		[DynamicEDDEnumeratedList(typeof(EN_AO_CH_List))]
+		[Constraint(typeof(EDDEnumValidationRule))]
+		[Constraint(typeof(P_AO_CH_Check), "$.Parameters.P_OPT_AO")]
+		public EDDEnumerated8DataObject P_AO_CH = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantFloatDefault(0f)]
+		public EDDFloatDataObject P_AO_DAMP = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantKFloat32Default(0f)]
+		[Constraint(typeof(P_AO_END_Check), "$.Parameters.P_AO_START")]
+		public KFloat32DataObject P_AO_END = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantKFloat32Default(0f)]
+		[Constraint(typeof(P_AO_IO_Check), "$.Parameters.P_AO_IU")]
+		public KFloat32DataObject P_AO_IO = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantKFloat32Default(0f)]
+		[Constraint(typeof(P_AO_IU_Check), "$.Parameters.P_AO_IO")]
+		public KFloat32DataObject P_AO_IU = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		public EDDEnumerated8DataObject P_AO_IVAL1 = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		public EDDEnumerated8DataObject P_AO_IVAL2 = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DependencyAttribute(typeof(P_AO_IWERT_Visibility), "$.Parameters.P_OPT_AO", "$.Parameters.P_AO_MODE")]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantKFloat32Default(0f)]
+		[Constraint(typeof(P_AO_IWERT_Check))]
+		public KFloat32DataObject P_AO_IWERT = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		[Constraint(typeof(P_AO_MAX_E_Check), "$.Parameters.P_AO_MAX_S")]
+		public EDDU8DataObject P_AO_MAX_E = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		[Constraint(typeof(P_AO_MAX_S_Check), "$.Parameters.P_AO_MAX_E")]
+		public EDDU8DataObject P_AO_MAX_S = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		[DynamicEDDEnumeratedList(typeof(EN_AO_Mode_List))]
+		[Constraint(typeof(EDDEnumValidationRule))]
+		public EDDEnumerated8DataObject P_AO_MODE = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantKFloat32Default(0f)]
+		public KFloat32DataObject P_AO_SO = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantKFloat32Default(0f)]
+		public KFloat32DataObject P_AO_START = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantKFloat32Default(0f)]
+		public KFloat32DataObject P_AO_SU = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantStringDefault("")]
+		public EDDStringEUCDataObject P_AO_UNIT = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(P_CANCHGDT_Visibility))]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		public EDDEnumerated8DataObject P_CANCHGDT = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		public EDDEnumerated8DataObject P_CMP_DEN = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DependencyAttribute(typeof(P_CMP_MED_Visibility), "$.Parameters.P_CMP_RES")]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		[DynamicEDDEnumeratedList(typeof(EN_Medium_List))]
+		[Constraint(typeof(EDDEnumValidationRule))]
+		public EDDEnumerated8DataObject P_CMP_MED = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DependencyAttribute(typeof(P_CMP_MOD_PostEditAction))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		public EDDEnumerated8DataObject P_CMP_MOD = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		public EDDEnumerated8DataObject P_CMP_RDEN = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DependencyAttribute(typeof(P_CMP_RDNT_PostEditAction), "$.Parameters.P_CMP_RDEN")]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		[DynamicEDDEnumeratedList(typeof(EN_RefDensity_List))]
+		[Constraint(typeof(EDDEnumValidationRule))]
+		public EDDEnumerated8DataObject P_CMP_RDNT = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DependencyAttribute(typeof(P_CMP_RES_ChoiceVisibility), "$.Parameters.P_A1_KIND")]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		[DynamicEDDEnumeratedList(typeof(EN_CompResult_List))]
+		[Constraint(typeof(EDDEnumValidationRule))]
+		public EDDEnumerated8DataObject P_CMP_RES = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		[DynamicEDDEnumeratedList(typeof(EN_Density_List))]
+		[Constraint(typeof(EDDEnumValidationRule))]
+		public EDDEnumerated8DataObject P_CMP_UDEN = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DependencyAttribute(typeof(P_CMP_UMAS_ChoiceVisibility), "$.Parameters.P_A1_KIND")]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		[DynamicEDDEnumeratedList(typeof(EN_DimVolume_List))]
+		[Constraint(typeof(EDDEnumValidationRule))]
+		[Constraint(typeof(P_CMP_UMAS_Check))]
+		public EDDEnumerated8DataObject P_CMP_UMAS = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		[DynamicEDDEnumeratedList(typeof(EN_DateFormat_List))]
+		[Constraint(typeof(EDDEnumValidationRule))]
+		public EDDEnumerated8DataObject P_DATE_FMT = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		public EDDEnumerated8DataObject P_DHCP = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DependencyAttribute(typeof(P_DHCP_IP_Visibility), "$.Parameters.P_DHCP")]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		public EDDEnumerated8DataObject P_DHCP_IP = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DependencyAttribute(typeof(P_MOD_BAUD_ChoiceVisibility))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		[DynamicEDDEnumeratedList(typeof(EN_Baudrate_List))]
+		[Constraint(typeof(EDDEnumValidationRule))]
+		public EDDEnumerated8DataObject P_MOD_BAUD = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		[DynamicEDDEnumeratedList(typeof(EN_C_BYORDR_List))]
+		[Constraint(typeof(EDDEnumValidationRule))]
+		public EDDEnumerated8DataObject P_MOD_ORDR = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[Constraint(typeof(P_MOD_PORT_Check), "$.Parameters.P_PORT", "$.Parameters.P_WEB_PORT")]
+		public EDDU16DataObject P_MOD_PORT = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		[DynamicEDDEnumeratedList(typeof(EN_Parity_List))]
+		[Constraint(typeof(EDDEnumValidationRule))]
+		public EDDEnumerated8DataObject P_MOD_PRTY = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		[DynamicEDDEnumeratedList(typeof(EN_DayOfWeek2_List))]
+		[Constraint(typeof(EDDEnumValidationRule))]
+		public EDDEnumerated8DataObject P_NZ_DAY = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(9)]
+		[DynamicEDDEnumeratedList(typeof(EN_Month2_List))]
+		[Constraint(typeof(EDDEnumValidationRule))]
+		public EDDEnumerated8DataObject P_NZ_MONTH = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantEDDDurationDefault(10800000, 0)]
+		public EDDDurationDataObject P_NZ_TIME = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(4)]
+		[DynamicEDDEnumeratedList(typeof(EN_C_VORKOM_List))]
+		[Constraint(typeof(EDDEnumValidationRule))]
+		public EDDEnumerated8DataObject P_NZ_VORK = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DependencyAttribute(typeof(P_OPT_AO_Visibility))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		[DynamicEDDEnumeratedList(typeof(EN_OptAO_List))]
+		[Constraint(typeof(EDDEnumValidationRule))]
+		[Constraint(typeof(P_OPT_AO_Check))]
+		public EDDEnumerated8DataObject P_OPT_AO = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantStringDefault("")]
+		[Constraint(typeof(P_OPT_CODE_Check))]
+		public EDDStringEUCDataObject P_OPT_CODE = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		[DynamicEDDEnumeratedList(typeof(EN_OptComm_List))]
+		[Constraint(typeof(EDDEnumValidationRule))]
+		public EDDEnumerated8DataObject P_OPT_COM = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		public EDDEnumerated8DataObject P_OPT_COMP = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		public EDDEnumerated8DataObject P_OPT_CVD = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		[DynamicEDDEnumeratedList(typeof(EN_Fieldbus_List))]
+		[Constraint(typeof(EDDEnumValidationRule))]
+		public EDDEnumerated8DataObject P_OPT_FB = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		public EDDU16DataObject P_PORT = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		[DynamicEDDEnumeratedList(typeof(EN_SZNZ_Mode_List))]
+		[Constraint(typeof(EDDEnumValidationRule))]
+		public EDDEnumerated8DataObject P_SZNZMODE = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		[DynamicEDDEnumeratedList(typeof(EN_SZNZ_Region2_List))]
+		[Constraint(typeof(EDDEnumValidationRule))]
+		public EDDEnumerated8DataObject P_SZNZREGN = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		[DynamicEDDEnumeratedList(typeof(EN_DayOfWeek2_List))]
+		[Constraint(typeof(EDDEnumValidationRule))]
+		public EDDEnumerated8DataObject P_SZ_DAY = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(2)]
+		[DynamicEDDEnumeratedList(typeof(EN_Month2_List))]
+		[Constraint(typeof(EDDEnumValidationRule))]
+		public EDDEnumerated8DataObject P_SZ_MONTH = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantEDDDurationDefault(7200000, 0)]
+		public EDDDurationDataObject P_SZ_TIME = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(4)]
+		[DynamicEDDEnumeratedList(typeof(EN_C_VORKOM_List))]
+		[Constraint(typeof(EDDEnumValidationRule))]
+		public EDDEnumerated8DataObject P_SZ_VORK = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		[DynamicEDDEnumeratedList(typeof(EN_TIMFMT_List))]
+		[Constraint(typeof(EDDEnumValidationRule))]
+		public EDDEnumerated8DataObject P_TIME_FMT = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		[DynamicEDDEnumeratedList(typeof(EN_OnOff_List))]
+		[Constraint(typeof(EDDEnumValidationRule))]
+		public EDDEnumerated8DataObject P_WEB_ON = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		public EDDU16DataObject P_WEB_PORT = null;
+	}
+}
