@@ -41,7 +41,8 @@ namespace DtmBridge.CoDIA.Tests
                 Assert.Equal(new[] { "ausgeschaltet", "Statusausgang", "Impulsausgang" }, module.Observe<IEddEnumItemsObserver>(_Mode).Value.Select(i => i.Description));
                 Assert.Equal("Open Collector 2", module.Observe<IEddLabelObserver>(_Menu).Value);
                 Assert.Equal("DefaultMenu", module.Observe<IEddStyleObserver>(_Menu).Value);
-                Assert.True(module.Observe<IEddValidityObserver>(_Menu).Value);
+                // The open collector menus are hidden while the output option P_OPT_AO is off.
+                Assert.False(module.Observe<IEddValidityObserver>(_Menu).Value);
                 Assert.Equal(new[] { "P_OC_MODE[1].Value", "P_OC_UNIT[1].Value", "P_OC_SMODE[1].Value" }, module.Observe<IEddMenuItemsObserver>(_Menu).Value.Select(i => i.EntityRef.Reference));
             }
         }
