@@ -160,7 +160,7 @@ namespace CoDIA.Services.Implementation
             switch (attribute)
             {
                 case "Label":
-                    return (CoDIAValue)dataObject.Label ?? new StringValue(dataObject.Name);
+                    return (CoDIAValue)dataObject.Label ?? new StringValue(string.Empty);
                 case "Help":
                     return Text(dataObject.Help);
                 case "Validity":
