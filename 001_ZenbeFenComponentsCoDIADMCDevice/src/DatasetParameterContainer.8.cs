@@ -1123,5 +1123,350 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 		[DAReadable]
 		[Visible]
 		public EDDU16DataObject P_WEB_PORT = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantKFloat32Default(0f)]
+		public KFloat32DataObject P_A1_1PULS = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		[DynamicEDDEnumeratedList(typeof(EN_Comma_List))]
+		[Constraint(typeof(EDDEnumValidationRule))]
+		public EDDEnumerated8DataObject P_A1_COM_I = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantKFloat32Default(0f)]
+		public KFloat32DataObject P_A1_CUTOF = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		public EDDEnumerated8DataObject P_A1_SPEED = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantKFloat32Default(0f)]
+		public KFloat32DataObject P_AO_ERR_I = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantKFloat32Default(0f)]
+		public KFloat32DataObject P_AO_S_MA = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantEDDDurationDefault(0, 0)]
+		public EDDDurationDataObject P_BAT_2SD = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantKFloat32Default(0f)]
+		public KFloat32DataObject P_BAT_2SQ = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantKFloat32Default(0f)]
+		public KFloat32DataObject P_BAT_AARN = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantEDDDurationDefault(0, 0)]
+		public EDDDurationDataObject P_BAT_ACWT = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DependencyAttribute(typeof(P_BAT_ADLY_Visibility), "$.Parameters.P_BAT_ACT")]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantEDDDurationDefault(0, 0)]
+		public EDDDurationDataObject P_BAT_ADLY = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantKFloat32Default(0f)]
+		public KFloat32DataObject P_BAT_AMBQ = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		public EDDU32DataObject P_BAT_DBNR = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		public EDDU8DataObject P_BAT_FILL = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantEDDDurationDefault(0, 0)]
+		public EDDDurationDataObject P_BAT_NFT = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		public EDDU32DataObject P_BAT_RBNR = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		public EDDU8DataObject P_BAT_TEST = null;
+
+		[PersistentAttribute]
+		[DAReadable]
+		[Visible]
+		[ConstantStringDefault("")]
+		public EDDStringEUCDataObject P_CDI38 = null;
+
+		[PersistentAttribute]
+		[DAReadable]
+		[Visible]
+		[ConstantStringDefault("")]
+		public EDDStringEUCDataObject P_CDI41 = null;
+
+		[PersistentAttribute]
+		[DAReadable]
+		[Visible]
+		[ConstantStringDefault("")]
+		public EDDStringEUCDataObject P_CDI45 = null;
+
+		[PersistentAttribute]
+		[DAReadable]
+		[Visible]
+		[ConstantStringDefault("")]
+		public EDDStringEUCDataObject P_CDI54 = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DependencyAttribute(typeof(P_CMP_KDIM_Visibility))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantStringDefault("")]
+		public EDDStringEUCDataObject P_CMP_KDIM = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantKFloat32Default(0f)]
+		public KFloat32DataObject P_CMP_KOEF = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantKFloat32Default(0f)]
+		public KFloat32DataObject P_CMP_PRES = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		[DynamicEDDEnumeratedList(typeof(EN_DimPressure_List))]
+		[Constraint(typeof(EDDEnumValidationRule))]
+		public EDDEnumerated8DataObject P_CMP_UPRE = null;
+
+		[PersistentAttribute]
+		[DAReadable]
+		[Visible]
+		[ConstantStringDefault("")]
+		public EDDStringEUCDataObject P_D_ACTMSG = null;
+
+		[PersistentAttribute]
+		[DAReadable]
+		[Visible]
+		[ConstantStringDefault("")]
+		public EDDStringEUCDataObject P_D_LSTBOO = null;
+
+		[PersistentAttribute]
+		[DAReadable]
+		[Visible]
+		[ConstantStringDefault("")]
+		public EDDStringEUCDataObject P_D_LSTMSG = null;
+
+		[PersistentAttribute]
+		[DAReadable]
+		[Visible]
+		[ConstantStringDefault("")]
+		public EDDStringEUCDataObject P_DHCP_GWY = null;
+
+		[PersistentAttribute]
+		[DAReadable]
+		[Visible]
+		[ConstantStringDefault("")]
+		public EDDStringEUCDataObject P_DHCP_SNM = null;
+
+		[PersistentAttribute]
+		[DAReadable]
+		[Visible]
+		[ConstantStringDefault("")]
+		public EDDStringEUCDataObject P_ENP_DNML = null;
+
+		[PersistentAttribute]
+		[DAReadable]
+		[Visible]
+		[ConstantStringDefault("")]
+		public EDDStringEUCDataObject P_ENP_DNMS = null;
+
+		[PersistentAttribute]
+		[DAReadable]
+		[Visible]
+		[ConstantStringDefault("")]
+		public EDDStringEUCDataObject P_ENP_FVER = null;
+
+		[PersistentAttribute]
+		[DAReadable]
+		[Visible]
+		[ConstantStringDefault("")]
+		public EDDStringEUCDataObject P_ENP_MFID = null;
+
+		[PersistentAttribute]
+		[DAReadable]
+		[Visible]
+		[ConstantStringDefault("")]
+		public EDDStringEUCDataObject P_ENP_MFNM = null;
+
+		[PersistentAttribute]
+		[DAReadable]
+		[Visible]
+		[ConstantStringDefault("")]
+		public EDDStringEUCDataObject P_ENP_ORID = null;
+
+		[PersistentAttribute]
+		[DAReadable]
+		[Visible]
+		[ConstantStringDefault("")]
+		public EDDStringEUCDataObject P_ENP_PRG = null;
+
+		[PersistentAttribute]
+		[DAReadable]
+		[Visible]
+		[ConstantStringDefault("")]
+		public EDDStringEUCDataObject P_ENP_VER = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantStringDefault("")]
+		public EDDStringEUCDataObject P_GATEWAY = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DependencyAttribute(typeof(P_IP_Visibility), "$.Parameters.P_DHCP")]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantStringDefault("")]
+		public EDDStringEUCDataObject P_IP = null;
+
+		[PersistentAttribute]
+		[DAReadable]
+		[Visible]
+		[ConstantStringDefault("")]
+		public EDDStringEUCDataObject P_IV_HDR1 = null;
+
+		[PersistentAttribute]
+		[DAReadable]
+		[Visible]
+		[ConstantStringDefault("")]
+		public EDDStringEUCDataObject P_IV_HDR2 = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantU8Default(0)]
+		public EDDEnumerated8DataObject P_MOD_UADR = null;
+
+		[PersistentAttribute]
+		[DAReadable]
+		[Visible]
+		[ConstantStringDefault("")]
+		public EDDStringEUCDataObject P_NZ_DATE = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		public EDDU16DataObject P_RCODE = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		public EDDU16DataObject P_RCODE_FC = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[ConstantStringDefault("")]
+		public EDDStringEUCDataObject P_SUBNET = null;
+
+		[PersistentAttribute]
+		[DAReadable]
+		[Visible]
+		[ConstantStringDefault("")]
+		public EDDStringEUCDataObject P_SZ_DATE = null;
 	}
 }

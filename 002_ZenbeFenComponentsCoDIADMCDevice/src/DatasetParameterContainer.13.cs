@@ -408,9 +408,9 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 		[DAReadable]
 		[Dependency(typeof(IsLockedParameter))]
 		[Visible]
-		[ConstantFloatDefault(0f)]
+		[ConstantU8Default(0)]
 		[DynamicEDDVariable]
-		public EDDFloatDataObject P_AO_IVAL2 = null;
+		public EDDEnumerated8DataObject P_AO_IVAL2 = null;
 
 		[Persistent]
 		[DAWritable]
@@ -587,10 +587,10 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 		[Persistent]
 		[DAReadable]
 		[Visible]
-		[ConstantStringDefault("")]
+		[ConstantU8Default(0)]
 		[Dependency(typeof(P_DHCP_IP_Visibility), "$.Parameters.P_DHCP")]
 		[DynamicEDDVariable]
-		public EDDStringEUCDataObject P_DHCP_IP = null;
+		public EDDEnumerated8DataObject P_DHCP_IP = null;
 
 		[Persistent]
 		[DAWritable]
@@ -847,7 +847,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 		[Visible]
 		[ConstantU8Default(0)]
 		[DynamicEDDVariable]
-		public EDDU8DataObject P_MOD_UADR = null;
+		public EDDEnumerated8DataObject P_MOD_UADR = null;
 
 		[Persistent]
 		[DAWritable]
