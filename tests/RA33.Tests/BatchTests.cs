@@ -42,12 +42,24 @@ namespace RA33.Tests
         }
 
         [Fact]
+        public void BatchSettingsMenuShowsTheActivationDelayOnceAnActivationOutputIsChosen()
+        {
+            var host = Model.Offline();
+            var menu = (EDDMenuDataObject)host.Find("$.M_M_SETUP_M_ESETUP_M_APP_APP_BSTG");
+            Assert.Equal(11, host.GetVisibleItems(menu).Count());
+
+            host.Accept("$.Parameters.P_BAT_ACT", 1);
+            Assert.Equal("P_BAT_ADLY", host.GetVisibleItems(menu).Select(i => ((ParameterMenuListItem)i).Name).ElementAt(2));
+            Assert.Equal(12, host.GetVisibleItems(menu).Count());
+        }
+
+        [Fact]
         public void OnlineIdentificationAreaListsTheNameplateParameters()
         {
             var host = Model.Online();
             var menu = (EDDMenuDataObject)host.Find("$.OnlineIdentificationAreaParameters");
 
-            Assert.Equal(new[] { "P_ENP_TAG", "P_ENP_SNO", "P_ENP_ORDR" }, host.GetVisibleItems(menu).Select(i => ((ParameterMenuListItem)i).Name));
+            Assert.Equal(new[] { "P_ENP_TAG", "P_ENP_SNO", "P_ENP_ORDR", "P_ENP_FVER" }, host.GetVisibleItems(menu).Select(i => ((ParameterMenuListItem)i).Name));
         }
     }
 }

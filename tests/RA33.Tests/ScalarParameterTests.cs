@@ -14,10 +14,10 @@ namespace RA33.Tests
             var host = Model.Offline();
             var flow = (EDDMenuDataObject)host.Find("$.M_M_SETUP_M_ESETUP_M_INPUTS_M_FLOW");
             Func<string[]> items = () => host.GetVisibleItems(flow).Select(i => ((ParameterMenuListItem)i).Name).ToArray();
-            Assert.Equal(new[] { "P_A1_SIGNL", "P_A1_NAME", "P_A1_KIND", "P_A1_IPW", "P_A1_DIM", "P_A1_COMMA", "P_A1_DIM_I", "P_A1_SCALH" }, items());
+            Assert.Equal(new[] { "P_A1_SIGNL", "P_A1_NAME", "P_A1_KIND", "P_A1_SPEED", "P_A1_IPW", "P_A1_1PULS", "P_A1_DIM", "P_A1_COMMA", "P_A1_DIM_I", "P_A1_COM_I", "P_A1_SCALH", "P_A1_CUTOF" }, items());
 
             host.Accept("$.Parameters.P_A1_SIGNL", 1);
-            Assert.Equal("P_A1_SCALL", items()[7]);
+            Assert.Equal("P_A1_SCALL", items()[10]);
         }
 
         [Fact]
