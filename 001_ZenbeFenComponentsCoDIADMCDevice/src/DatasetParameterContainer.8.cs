@@ -1468,5 +1468,17 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 		[Visible]
 		[ConstantStringDefault("")]
 		public EDDStringEUCDataObject P_SZ_DATE = null;
+
+		[PersistentAttribute]
+		[DependencyAttribute(typeof(IsLockedParameter))]
+		[DependencyAttribute(typeof(P_DEL_ANLY_ChoiceVisibility))]
+		[DAWritable]
+		[DAReadable]
+		[Visible]
+		[DynamicEDDVariable]
+		[ConstantU8Default(0)]
+		[DynamicEDDEnumeratedList(typeof(EN_ResetAnalysis_List))]
+		[Constraint(typeof(EDDEnumValidationRule))]
+		public EDDEnumerated8DataObject P_DEL_ANLY = null;
 	}
 }
