@@ -23,6 +23,7 @@ commands:
   help [dtm|device] [CONTEXT]  show help
   upload | download    upload from or download to the device
   device GROUP/INDEX[ELEMENT]  the value the stand-in device holds at that CDI address
+  presets              the host applies the device model's factory presets
   close                close the user interface and end";
 
         static int Main(string[] args)
@@ -87,6 +88,10 @@ commands:
                                 break;
                             case "device":
                                 Console.WriteLine("device " + name + " = " + frame.DeviceValue(name));
+                                break;
+                            case "presets":
+                                frame.Host.Model.ApplyFactoryPresets();
+                                Console.WriteLine("presets applied");
                                 break;
                             case "close":
                                 Console.WriteLine(Outcome("closed", frame.Close()));
