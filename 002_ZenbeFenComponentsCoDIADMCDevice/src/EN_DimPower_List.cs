@@ -66,49 +66,49 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             {
                     new EnumListItem( 
                            (int)Items.dpwr_kW                  
-                          ,1000087
+                          ,(uint)Items.dpwr_kW
                           ,new LocalizedString("DeviceModelResources","1000087", "5f136d02-e439-4f6d-af85-ac873f93ef8f", "kW", "-")
                           ,new LocalizedString("DeviceModelResources","1000087", "5f136d02-e439-4f6d-af85-ac873f93ef8f", "kW", "-")
                         )
 
                   , new EnumListItem(        
                            (int)Items.dpwr_MW                   
-                          ,1000088
+                          ,(uint)Items.dpwr_MW
                           ,new LocalizedString("DeviceModelResources","1000088", "d5aab1c5-4f48-42d9-b863-ea8556de5e41", "MW", "-")
                           ,new LocalizedString("DeviceModelResources","1000088", "d5aab1c5-4f48-42d9-b863-ea8556de5e41", "MW", "-")
                           )
 
                   , new EnumListItem(        
                            (int)Items.dpwr_Gcal_h               
-                          ,1000089
+                          ,(uint)Items.dpwr_Gcal_h
                           ,new LocalizedString("DeviceModelResources","1000089", "fd1996d3-b003-4063-8734-0902f23658fd", "Gcal/h", "-")
                           ,new LocalizedString("DeviceModelResources","1000089", "fd1996d3-b003-4063-8734-0902f23658fd", "Gcal/h", "-")
                           )
 
                   , new EnumListItem(        
                            (int)Items.dpwr_MBtu_h               
-                          ,1000090
+                          ,(uint)Items.dpwr_MBtu_h
                           ,new LocalizedString("DeviceModelResources","1000090", "ad7d4803-6640-404a-8d6a-7ffe78e19f7e", "MBtu/h", "-")
                           ,new LocalizedString("DeviceModelResources","1000090", "ad7d4803-6640-404a-8d6a-7ffe78e19f7e", "MBtu/h", "-")
                           )
 
                   , new EnumListItem(
                            (int)Items.dpwr_GBtu_h
-                          ,1000091
+                          ,(uint)Items.dpwr_GBtu_h
                           ,new LocalizedString("DeviceModelResources","1000091", "6f5fccde-021b-4692-a5cb-7f1ab1c92327", "GBtu/h", "-")
                           ,new LocalizedString("DeviceModelResources","1000091", "6f5fccde-021b-4692-a5cb-7f1ab1c92327", "GBtu/h", "-")
                           )
 
                   , new EnumListItem(
                            (int)Items.dpwr_ton
-                          ,1000092
+                          ,(uint)Items.dpwr_ton
                           ,new LocalizedString("DeviceModelResources","1000092", "8e8106a8-1083-48ec-bd5c-74e398c288b9", "ton", "-")
                           ,new LocalizedString("DeviceModelResources","1000092", "8e8106a8-1083-48ec-bd5c-74e398c288b9", "ton", "-")
                           )
 
                   , new EnumListItem(
                            (int)Items.dpwr_therm
-                          ,1000093
+                          ,(uint)Items.dpwr_therm
                           ,new LocalizedString("DeviceModelResources","1000093", "1253c887-83be-48ae-a668-48b4a19caae5", "therm", "-")
                           ,new LocalizedString("DeviceModelResources","1000093", "1253c887-83be-48ae-a668-48b4a19caae5", "therm", "-")
                           )

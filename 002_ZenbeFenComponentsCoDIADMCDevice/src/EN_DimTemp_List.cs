@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
         }
 
         /// <summary>
-        /// The numeric id given to EnumListItem is the same value used as the resource key string
+        /// Each item's value is its enum value; its numeric resource id is the resource key string
         /// in both LocalizedString arguments.
         /// </summary>
         public EnumItemsList GetList()
@@ -50,21 +50,21 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             {
                     new EnumListItem( 
                            (int)Items.dtmp_Celsius                  
-                          ,1000072
+                          ,(uint)Items.dtmp_Celsius
                           ,new LocalizedString("DeviceModelResources","1000072", "bfbb93b5-c685-4e5d-88c7-8bfcaff608f0", "°C", "-")
                           ,new LocalizedString("DeviceModelResources","1000072", "bfbb93b5-c685-4e5d-88c7-8bfcaff608f0", "°C", "-")
                         )
 
                   , new EnumListItem(        
                            (int)Items.dtmp_Fahrenheit                   
-                          ,1000073
+                          ,(uint)Items.dtmp_Fahrenheit
                           ,new LocalizedString("DeviceModelResources","1000073", "df448b30-1abd-494b-86fc-fe6c218e91d9", "°F", "-")
                           ,new LocalizedString("DeviceModelResources","1000073", "df448b30-1abd-494b-86fc-fe6c218e91d9", "°F", "-")
                           )
 
                   , new EnumListItem(        
                            (int)Items.dtmp_Kelvin               
-                          ,1000074
+                          ,(uint)Items.dtmp_Kelvin
                           ,new LocalizedString("DeviceModelResources", "1000074","bc24b286-aad9-4ae6-91a8-93a912ea5cd5", "K", "-")
                           ,new LocalizedString("DeviceModelResources", "1000074","bc24b286-aad9-4ae6-91a8-93a912ea5cd5", "K", "-")
                           )

@@ -72,70 +72,70 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             {
                   new EnumListItem(
                           (int)Items.dvol_l
-                         ,1000062
+                         ,(uint)Items.dvol_l
                          ,new LocalizedString("DeviceModelResources", "1000062", "fa69177f-5cd4-4e06-bbc7-e9be7f249f13", "l", "-")
                          ,new LocalizedString("DeviceModelResources", "1000062", "fa69177f-5cd4-4e06-bbc7-e9be7f249f13", "l", "-")
                          )
            
                  ,new EnumListItem(
                           (int)Items.dvol_m3
-                         ,1000063
+                         ,(uint)Items.dvol_m3
                          ,new LocalizedString("DeviceModelResources", "1000063", "ae3c92c9-d1ba-4b43-a930-0de21be737a1", "m³", "-")
                          ,new LocalizedString("DeviceModelResources", "1000063", "ae3c92c9-d1ba-4b43-a930-0de21be737a1", "m³", "-")
                          )
            
                  ,new EnumListItem(
                           (int)Items.dvol_ft3
-                         ,1000064
+                         ,(uint)Items.dvol_ft3
                          ,new LocalizedString("DeviceModelResources", "1000064", "bbd59e70-135f-44d3-bb66-81f98dadb0cd", "ft³", "-")
                          ,new LocalizedString("DeviceModelResources", "1000064", "bbd59e70-135f-44d3-bb66-81f98dadb0cd", "ft³", "-")
                          )
            
                  ,new EnumListItem(
                           (int)Items.dvol_gal
-                         ,1000065
+                         ,(uint)Items.dvol_gal
                          ,new LocalizedString("DeviceModelResources", "1000065", "59274598-3173-42e2-8665-3cdcafd433a6", "gal", "-")
                          ,new LocalizedString("DeviceModelResources", "1000065", "59274598-3173-42e2-8665-3cdcafd433a6", "gal", "-")
                          )
            
                  ,new EnumListItem(
                           (int)Items.dvol_kgal
-                         ,1000066
+                         ,(uint)Items.dvol_kgal
                          ,new LocalizedString("DeviceModelResources", "1000066", "05b60569-5af6-48fd-9e75-e43939289716", "kgal", "-")
                          ,new LocalizedString("DeviceModelResources", "1000066", "05b60569-5af6-48fd-9e75-e43939289716", "kgal", "-")
                          )
            
                  ,new EnumListItem(
                           (int)Items.dvol_Mgal
-                         ,1000067
+                         ,(uint)Items.dvol_Mgal
                          ,new LocalizedString("DeviceModelResources", "1000067", "41dfd5a4-c77e-49b1-8da3-cef2f540450d", "Mgal", "-")
                          ,new LocalizedString("DeviceModelResources", "1000067", "41dfd5a4-c77e-49b1-8da3-cef2f540450d", "Mgal", "-")
                          )
            
                  ,new EnumListItem(
                           (int)Items.dvol_igal
-                         ,1000068
+                         ,(uint)Items.dvol_igal
                          ,new LocalizedString("DeviceModelResources", "1000068", "69292268-4b6e-473b-ab76-6ecb94748f3c", "igal", "-")
                          ,new LocalizedString("DeviceModelResources", "1000068", "69292268-4b6e-473b-ab76-6ecb94748f3c", "igal", "-")
                          )
            
                  ,new EnumListItem(
                           (int)Items.dvol_bbl
-                         ,1000069
+                         ,(uint)Items.dvol_bbl
                          ,new LocalizedString("DeviceModelResources", "1000069", "f992bd4b-4197-4ffc-b286-06e593cd9c6e", "bbl", "-")
                          ,new LocalizedString("DeviceModelResources", "1000069", "f992bd4b-4197-4ffc-b286-06e593cd9c6e", "bbl", "-")
                          )
            
                  ,new EnumListItem(
                           (int)Items.dvol_gal_1000
-                         ,1000070
+                         ,(uint)Items.dvol_gal_1000
                          ,new LocalizedString("DeviceModelResources", "1000070", "45306060-f9f0-4347-95ee-fb5c33925383", "gal*1000", "-")
                          ,new LocalizedString("DeviceModelResources", "1000070", "45306060-f9f0-4347-95ee-fb5c33925383", "gal*1000", "-")
                          )
            
                  ,new EnumListItem(
                           (int)Items.dvol_gal_10000
-                         ,1000071
+                         ,(uint)Items.dvol_gal_10000
                          ,new LocalizedString("DeviceModelResources", "1000071", "54f33135-cf5d-4bf4-afcd-16d7cdb223fb", "gal*10000", "-")
                          ,new LocalizedString("DeviceModelResources", "1000071", "54f33135-cf5d-4bf4-afcd-16d7cdb223fb", "gal*10000", "-")
                          )

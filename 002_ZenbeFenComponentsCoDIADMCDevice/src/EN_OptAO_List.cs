@@ -53,13 +53,13 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             {
                     new EnumListItem(
                           (int)Items.optao_No
-                         ,1469
+                         ,(uint)Items.optao_No
                          ,new LocalizedString("DeviceModelResources","1469", "91c5147a-b784-4fb3-8fbc-9d72b99e82ef", "Nein", "-")
                          ,new LocalizedString("DeviceModelResources","1469", "91c5147a-b784-4fb3-8fbc-9d72b99e82ef", "Nein", "-")
                          )
                   ,new EnumListItem(
                           (int)Items.optao_AO_2OC
-                         ,3861
+                         ,(uint)Items.optao_AO_2OC
                          ,new LocalizedString("DeviceModelResources","3861", "f418698f-fb9e-4109-8e1b-d4a0357f70c3", "1 Analog/Impuls+2OC", "-")
                          ,new LocalizedString("DeviceModelResources","3861", "f418698f-fb9e-4109-8e1b-d4a0357f70c3", "1 Analog/Impuls+2OC", "-")
                          )

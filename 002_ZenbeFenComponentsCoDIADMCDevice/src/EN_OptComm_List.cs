@@ -53,31 +53,31 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             {
                     new EnumListItem(
                            (int)Items.ocom_USBOnly
-                          ,1905
+                          ,(uint)Items.ocom_USBOnly
                           ,new LocalizedString("DeviceModelResources", "1905", "cc639568-63d7-4405-ab60-0465fb2abeed", "keine", "-")
                           ,new LocalizedString("DeviceModelResources", "1905", "cc639568-63d7-4405-ab60-0465fb2abeed", "keine", "-")
                     )
                     ,new EnumListItem(
                            (int)Items.ocom_Ethernet
-                          ,965
+                          ,(uint)Items.ocom_Ethernet
                           ,new LocalizedString("DeviceModelResources", "965", "faa20e83-68c3-44ae-b3d9-9d7c3f4f9c01", "Ethernet", "-")
                           ,new LocalizedString("DeviceModelResources", "965", "faa20e83-68c3-44ae-b3d9-9d7c3f4f9c01", "Ethernet", "-")
                     )
                     ,new EnumListItem(
                            (int)Items.ocom_MBus
-                          ,3928
+                          ,(uint)Items.ocom_MBus
                           ,new LocalizedString("DeviceModelResources", "3928", "4dc6474d-ea2f-40fe-9418-9a025946ee9e", "M-Bus", "-")
                           ,new LocalizedString("DeviceModelResources", "3928", "4dc6474d-ea2f-40fe-9418-9a025946ee9e", "M-Bus", "-")
                     )
                     ,new EnumListItem(
                            (int)Items.ocom_RS485
-                          ,901
+                          ,(uint)Items.ocom_RS485
                           ,new LocalizedString("DeviceModelResources", "901", "d998b221-d6ed-4d6a-8f73-ddd3d96e59a9", "RS485", "-")
                           ,new LocalizedString("DeviceModelResources", "901", "d998b221-d6ed-4d6a-8f73-ddd3d96e59a9", "RS485", "-")
                     )
                     ,new EnumListItem(
                            (int)Items.ocom_RS232
-                          ,4113
+                          ,(uint)Items.ocom_RS232
                           ,new LocalizedString("DeviceModelResources", "4113", "28bd504a-b827-4c99-af33-c283cbbf3d66", "RS232 / Drucker", "-")
                           ,new LocalizedString("DeviceModelResources", "4113", "28bd504a-b827-4c99-af33-c283cbbf3d66", "RS232 / Drucker", "-")
                     )

@@ -68,6 +68,9 @@ namespace RS33.Tests
             Assert.Equal("l/s", host.Value("$.Parameters.P_AO_UNIT"));
             host.Accept("$.Parameters.P_A1_DIM", 5);
             Assert.Equal("m³/h", host.Value("$.Parameters.P_AO_UNIT"));
+            host.Accept("$.Parameters.P_AO_CH", 3);
+            host.Accept("$.Parameters.P_AU_POWER", 1);
+            Assert.Equal("MW", host.Value("$.Parameters.P_AO_UNIT"));
             Assert.False(host.Visible("$.Parameters.P_AO_UNIT"));
         }
     }
