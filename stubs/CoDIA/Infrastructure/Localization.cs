@@ -1,4 +1,5 @@
-// Stand-in for the CoDIA framework's localized texts: resources are not read, the default text is given.
+// Stand-in for the CoDIA framework's localized texts: resources are not read, the default text is given
+// (the resource key where the default text is empty).
 namespace CoDIA.Infrastructure.Localization
 {
     public class LocalizedString
@@ -11,7 +12,7 @@ namespace CoDIA.Infrastructure.Localization
             ResourceNamespace = resourceNamespace;
             ResourceKey = resourceKey;
             Uuid = uuid;
-            DefaultText = defaultText;
+            DefaultText = string.IsNullOrEmpty(defaultText) ? resourceKey : defaultText;
             Id = id;
             Args = args;
         }
