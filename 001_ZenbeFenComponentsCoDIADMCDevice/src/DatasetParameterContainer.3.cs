@@ -224,7 +224,9 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel {
 							"$.Parameters.P_AX_DIM[1].Value",
 							"$.Parameters.P_AX_OFFST[0].Value",
 							"$.Parameters.P_AX_OFFST[1].Value",
+							"$.Parameters.P_AX_RANGE[0].Value",
 							"$.Parameters.P_AX_RANGE[1].Value",
+							"$.Parameters.P_AX_SCALH[0].Value",
 							"$.Parameters.P_AX_SCALH[1].Value",
 							"$.Parameters.P_AX_SCALL[0].Value",
 							"$.Parameters.P_AX_SCALL[1].Value" } ) ]
