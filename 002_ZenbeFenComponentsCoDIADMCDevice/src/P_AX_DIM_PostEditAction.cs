@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             //Pressure
             case EN_AnalogX_List.Items.dax_bar_a:
             case EN_AnalogX_List.Items.dax_bar_g:
-              // The same lower base in each pressure unit: 1.013 bar, 14.692 psi, 0.013 MPa (4
+              // The same lower base in each pressure unit: 1.013 bar, 14.692 psi, 0.1013 MPa (4
               // digits, since 3 would round too coarsely) and 406.68 inH2O.
               getSet.SetValue(lowerValueBase, 1.013f, 3);
               break;
@@ -116,7 +116,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 
             case EN_AnalogX_List.Items.dax_MPa_a:
             case EN_AnalogX_List.Items.dax_MPa_g:
-              getSet.SetValue(lowerValueBase, 0.013f, 4);
+              getSet.SetValue(lowerValueBase, 0.1013f, 4);
               break;
 
             case EN_AnalogX_List.Items.dax_inH20_a:

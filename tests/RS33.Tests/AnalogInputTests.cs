@@ -67,6 +67,10 @@ namespace RS33.Tests
             Assert.True(host.Visible("$.Parameters.P_AX_ENV_P[1].Value"));
             Assert.True(host.Visible("$.Parameters.P_AX_DIMEP[1].Value"));
             Assert.False(host.Visible("$.Parameters.P_AX_ENV_P[0].Value"));
+
+            // The same ambient pressure in MPa.
+            host.Accept("$.Parameters.P_AX_DIM[1].Value", 8);
+            Assert.Equal(0.1013f, ((KFloat32)host.Value("$.Parameters.P_AX_ENV_P[1].Value")).Value);
         }
 
         [Fact]
