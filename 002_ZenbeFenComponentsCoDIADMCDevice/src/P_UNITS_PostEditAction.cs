@@ -206,19 +206,19 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel {
             localContext.SetValue(arg__p_d_s_content_val_t, (float)0.0, (byte)(0));
             localContext.SetValue(arg__p_d_s_content_val_f, (float)100.0, (byte)(0));
 
-            // Lower limits take the 0.0 of temp_val_t and upper limits the 100.0 of temp_val_f, so
+            // The f side takes the 100.0 of temp_val_f and the t side the 0.0 of s_content_val_t, so
             // each f/t pair ends up as 0 to 100 after a unit switch.
-            arg__p_d_time_val_f.Value = arg__p_d_temp_val_t.Value;
-            arg__p_d_l_val_f.Value = arg__p_d_temp_val_t.Value;
+            arg__p_d_time_val_f.Value = arg__p_d_temp_val_f.Value;
+            arg__p_d_l_val_f.Value = arg__p_d_temp_val_f.Value;
             arg__p_d_press_val_f.Value = arg__p_d_temp_val_f.Value;
             arg__p_d_h_val_f.Value = arg__p_d_temp_val_f.Value;
 
-            // Same pattern for the t side: time and l get 0.0 from s_content_val_t, press and h
-            // get 100.0 from s_content_val_f.
+            // Same pattern for the t side: time, l, press and h all get 0.0 from
+            // s_content_val_t.
             arg__p_d_time_val_t.Value = arg__p_d_s_content_val_t.Value;
             arg__p_d_l_val_t.Value = arg__p_d_s_content_val_t.Value;
-            arg__p_d_press_val_t.Value = arg__p_d_s_content_val_f.Value;
-            arg__p_d_h_val_t.Value = arg__p_d_s_content_val_f.Value;
+            arg__p_d_press_val_t.Value = arg__p_d_s_content_val_t.Value;
+            arg__p_d_h_val_t.Value = arg__p_d_s_content_val_t.Value;
 
             // ------------------------------
             // AX channels
@@ -239,7 +239,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel {
                         localContext.SetValue("P_AX_OFFST", channel, (float)0.0, (byte)(0));
 
                         // Only pressure units change the reference value. The third argument is
-                        // the number of decimals, e.g. 1.013 with 3 for bar and 0.013 with 4 for
+                        // the number of decimals, e.g. 1.013 with 3 for bar and 0.1013 with 4 for
                         // MPa, so both must be changed together. Temperature units leave it as it
                         // is.
                         switch ((EN_AnalogX_List.Items)arg__p_d_u_nozero_t.Value) {
@@ -260,7 +260,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel {
                                 break;
                             case EN_AnalogX_List.Items.dax_MPa_a:
                             case EN_AnalogX_List.Items.dax_MPa_g:
-                                localContext.SetValue(arg__p_d_press_ref_val, (float)0.013, (byte)4);
+                                localContext.SetValue(arg__p_d_press_ref_val, (float)0.1013, (byte)4);
                                 break;
                             case EN_AnalogX_List.Items.dax_inH20_a:
                             case EN_AnalogX_List.Items.dax_inH20_g:
