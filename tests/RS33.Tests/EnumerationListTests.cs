@@ -13,6 +13,7 @@ namespace RS33.Tests
             Assert.Equal("gal/pulse", list.GetItem(3));
             Assert.Equal(10u, list.GetList()[3].Value);
             Assert.Equal(EN_DimImpuls_List.Count, list.GetList().Count);
+            Assert.Equal("2 - 3 - 0 - 1", new EN_C_BYORDR_List().GetItem(2));
         }
     }
 }
