@@ -303,7 +303,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.Observers
 					observer = observerReference.Target as IObserver;
 					// A disposed observer is taken out of the cache so the caller builds a fresh
 					// one.
-					if (observer.IsDisposed)
+					if (observer != null && observer.IsDisposed)
 					{
 						_WeakObserversCache.Remove(observerName);
 						observer = null;
