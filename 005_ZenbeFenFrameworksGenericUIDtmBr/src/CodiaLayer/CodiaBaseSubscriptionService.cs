@@ -59,9 +59,9 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
                 DbC.Ensure(this, server != null, "Failed to initialize the CodiaBaseSubscriptionService.");
 
 
-                // The proxy receives the client field as it is now, which is null unless Client
-                // was read first.
-                _Server = new ProxyBaseSubscriptionServer(server, _Client);
+                // The proxy receives the client from the Client property, which creates it
+                // on first use.
+                _Server = new ProxyBaseSubscriptionServer(server, this.Client);
             }
         #endregion
 
