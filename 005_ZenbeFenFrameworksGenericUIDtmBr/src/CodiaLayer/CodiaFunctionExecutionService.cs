@@ -30,9 +30,8 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
             IFunctionExecutionServer provider = requiredServices.GetFunctionExecutionServer(PortAlias);
             DbC.Ensure(this, provider != null, "Failed to initialize the CodiaFunctionExecutionService.");
 
-            // The proxy is given the client as it stands now. If Client has not been read yet,
-            // null is passed.
-            _Server = new ProxyFunctionExecutionServer(provider, _Client);
+            // The proxy is given the client, which is created here if Client has not been read yet.
+            _Server = new ProxyFunctionExecutionServer(provider, Client);
         }
 
         public override IAbstractServer GetServer()
