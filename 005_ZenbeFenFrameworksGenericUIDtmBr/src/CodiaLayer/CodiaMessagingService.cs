@@ -16,7 +16,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
 
         private IMessagingServer _Server;
         /// <summary>
-        /// Stays null until the Client property is first read; Initialize hands the current value
+        /// Stays null until the Client property is first read; Initialize reads it and hands it
         /// to the proxy.
         /// </summary>
         private MessagingClient _Client;
@@ -52,9 +52,9 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
           
 					DbC.Ensure(this, null != generalServer, "Failed to initialize the CodiaMessagingService.");
 
-          // _Client is passed as it is now; if Client has not been read yet, the proxy receives
-          // null and later failure responses have no client to go to.
-          _Server = new ProxyServers.ProxyMessagingServer(generalServer, _Client);
+          // Client is read here so that it is created if needed; the proxy always receives
+          // a client for later failure responses.
+          _Server = new ProxyServers.ProxyMessagingServer(generalServer, Client);
         }
 
         /// <summary>
