@@ -160,6 +160,10 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
                         {
                             StartObserveMenu(menu);
                         }
+                        else
+                        {
+                            _initializing = false;
+                        }
                     }
                 }
                 else
