@@ -91,9 +91,9 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.Commands
             // flag is set.
             _StartingMethod = false;
             IEddMethod method = Context as IEddMethod;
-            if (method != null)
+            if ((method != null) && (ProcessResult(method)))
             {
-                ProcessResult(method);
+                method.MethodValueChanged -= new EventHandler(OnMethodValueChanged);
             }
         }
 
