@@ -110,6 +110,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.Data
             // The dataset starts valid and not modified, which gives NotModified until a packet
             // says otherwise.
             _DatasetValid = true;
+            _LanguageId = CultureInfo.CurrentUICulture;
 
             Initialize();
         }
@@ -137,8 +138,8 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.Data
         /// </summary>
         public override string GetLanguageId
         {
-            // Throws if no LanguageId value has been published yet, because _LanguageId is only
-            // set by ParseLanguageId.
+            // Until a LanguageId value is published, the current UI culture set in the
+            // constructor is returned.
             get { return _LanguageId.TwoLetterISOLanguageName; }
         }
 
