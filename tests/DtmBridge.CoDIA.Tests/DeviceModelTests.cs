@@ -37,7 +37,10 @@ namespace DtmBridge.CoDIA.Tests
                 Assert.Equal("8.2f", module.Observe<IEddDisplayFormatObserver>(_Width).Value);
                 Assert.Equal("8.2f", module.Observe<IEddEditFormatObserver>(_Width).Value);
 
-                Assert.EndsWith("]{1,6}", module.Observe<IEddValidationRegExObserver>(new Entity("P_AX_NAME[1].Value", EddEntityType.Variable)).Value);
+                var name = new Entity("P_AX_NAME[1].Value", EddEntityType.Variable);
+                Assert.EndsWith("]{1,6}", module.Observe<IEddValidationRegExObserver>(name).Value);
+                // The variable type carries the same pattern, for the range check of typed text.
+                Assert.EndsWith("]{1,6}", ((EddRangeInterval)module.Observe<IEddVariableTypeObserver>(name).Value.TypeRange).Regex.ToString());
                 Assert.Equal(new[] { "ausgeschaltet", "Statusausgang", "Impulsausgang" }, module.Observe<IEddEnumItemsObserver>(_Mode).Value.Select(i => i.Description));
                 Assert.Equal("Open Collector 2", module.Observe<IEddLabelObserver>(_Menu).Value);
                 Assert.Equal("DefaultMenu", module.Observe<IEddStyleObserver>(_Menu).Value);

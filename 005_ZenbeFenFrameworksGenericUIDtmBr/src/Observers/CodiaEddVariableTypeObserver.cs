@@ -201,10 +201,12 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.Observers
 
           else if (clientReference == (int)EddAttributeClientReference.ValidationRegEx)
           {
-            // A boxed value that is not a Regex becomes a null regex through the as-cast, which
-            // clears the pattern.
+            // A boxed string is compiled into a Regex. Any other boxed value that is not a Regex
+            // becomes a null regex through the as-cast, which clears the pattern.
             var regEx = new EddRangeInterval(
-              codiaValue.BoxedValue as System.Text.RegularExpressions.Regex
+              (codiaValue.BoxedValue is string
+                ? new System.Text.RegularExpressions.Regex((string)codiaValue.BoxedValue)
+                : codiaValue.BoxedValue as System.Text.RegularExpressions.Regex)
               , oldValue.TypeRange.Min, oldValue.TypeRange.Max);
 
             value = new CodiaEddVariableType(oldValue.TypeCode, regEx
