@@ -62,9 +62,9 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
                 DbC.Ensure(this, server != null, "Failed to initialize the CodiaDataAccessService.");
 
 
-                // The proxy receives the client field as it is at this moment, which is null
-                // unless Client was read before Initialize.
-                _Server = new ProxyDataAccessServer(server, _Client);
+                // The proxy receives the client from the Client property, which creates it
+                // on first use.
+                _Server = new ProxyDataAccessServer(server, this.Client);
             }
         #endregion
 
