@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel {
             [DependencyAttribute(typeof(IsLockedParameter))]
             [DependencyAttribute(typeof(P_AX_RANGE_Visibility), Placeholder.DollarThis, "$.Parameters.P_AX_SIGNL[{0}].Value")]
             [DependencyAttribute(typeof(P_AX_RANGE_ChoiceVisibility), Placeholder.DollarThis, "$.Parameters.P_AX_DIM[{0}].Value")]
-            [DependencyAttribute(typeof(P_AX_RANGE_PostEditAction), "$.Parameters.P_AX_DIM[0].Value", "$.Parameters.P_AX_DIM[1].Value", "$.Parameters.P_AX_OFFST[0].Value", "$.Parameters.P_AX_OFFST[1].Value", "$.Parameters.P_AX_RANGE[1].Value", "$.Parameters.P_AX_SCALH[1].Value", "$.Parameters.P_AX_SCALL[0].Value", "$.Parameters.P_AX_SCALL[1].Value")]
+            [DependencyAttribute(typeof(P_AX_RANGE_PostEditAction), "$.Parameters.P_AX_DIM[0].Value", "$.Parameters.P_AX_DIM[1].Value", "$.Parameters.P_AX_OFFST[0].Value", "$.Parameters.P_AX_OFFST[1].Value", "$.Parameters.P_AX_RANGE[0].Value", "$.Parameters.P_AX_RANGE[1].Value", "$.Parameters.P_AX_SCALH[0].Value", "$.Parameters.P_AX_SCALH[1].Value", "$.Parameters.P_AX_SCALL[0].Value", "$.Parameters.P_AX_SCALL[1].Value")]
             [DeviceReadableWritableAttribute(true, true)]
             [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(3)]
             [ConstraintAttribute(typeof(EDDEnumValidationRule))]
