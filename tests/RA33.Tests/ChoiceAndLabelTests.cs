@@ -70,6 +70,10 @@ namespace RA33.Tests
             Assert.Equal((byte)4, host.Value("$.Parameters.P_AX_RANGE[0].Value"));
             Assert.Equal(-328f, ((CoDIA.BasicDataTypes.KFloat32)host.Value("$.Parameters.P_AX_SCALL[0].Value")).Value);
             Assert.Equal(1112f, ((CoDIA.BasicDataTypes.KFloat32)host.Value("$.Parameters.P_AX_SCALH[0].Value")).Value);
+
+            // A current signal sets this input's scaling to 0..100.
+            host.Accept("$.Parameters.P_AX_SIGNL[0].Value", 1);
+            Assert.Equal(100f, ((CoDIA.BasicDataTypes.KFloat32)host.Value("$.Parameters.P_AX_SCALH[0].Value")).Value);
         }
     }
 }
