@@ -20,8 +20,8 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
         {
             DataObjectBase target = DataObject as DataObjectBase;
 
-            EDDEnumerated8DataObject V_BAT_ENA = _arguments[0] as EDDEnumerated8DataObject;
-            calcInfo.CheckArgument(V_BAT_ENA);
+            EDDEnumerated8DataObject V_BAT_PRNT = _arguments[0] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(V_BAT_PRNT);
 
             /* At the first run set the IsDeviceWritable to the original value from EDD */
             if (target.Decorating && !InitDecorating)
@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             FormatLabel format = new FormatLabel();
 
             Log.Debug(this, "P_BAT_COPY / Visibility");
-            switch ((EN_BatchPrint_List.Items)V_BAT_ENA.Value)
+            switch ((EN_BatchPrint_List.Items)V_BAT_PRNT.Value)
             {
                 case EN_BatchPrint_List.Items.bprn_Auto:
                     {

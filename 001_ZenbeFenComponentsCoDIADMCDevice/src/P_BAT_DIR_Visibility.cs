@@ -6,8 +6,8 @@ using CoDIA.Infrastructure.Logging;
 namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 {
     /// <summary>
-    /// Shows the print direction unless the batch print mode value is 2, the manual mode per the
-    /// neighbouring comments.
+    /// Shows the print direction unless the batch mode value is 2, the manual mode in
+    /// EN_BatchMode_List.
     /// </summary>
     public class P_BAT_DIR_Visibility : DeviceAttributeDependency
     {
@@ -19,8 +19,8 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
         {
             DataObjectBase target = DataObject as DataObjectBase;
 
-            EDDEnumerated8DataObject V_BAT_ENA = _arguments[0] as EDDEnumerated8DataObject;
-            calcInfo.CheckArgument(V_BAT_ENA);
+            EDDEnumerated8DataObject V_BAT_MODE = _arguments[0] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(V_BAT_MODE);
 
             /* At the first run set the IsDeviceWritable to the original value from EDD */
             if (target.Decorating && !InitDecorating)
@@ -46,9 +46,9 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             FormatLabel format = new FormatLabel();
 
             Log.Debug(this, "P_BAT_DIR / Visibility");
-            switch (V_BAT_ENA.Value)
+            switch (V_BAT_MODE.Value)
             {
-                // Only value 2 hides the field; off and auto both keep it visible.
+                // Only value 2 hides the field; standard and auto restart both keep it visible.
                 case 2:
                     {
                         target.IsVisible = false;

@@ -19,9 +19,9 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             DataObjectBase target = DataObject as DataObjectBase;
 
             EDDEnumerated8DataObject V_BAT_CHDR = _arguments[0] as EDDEnumerated8DataObject;
-            EDDEnumerated8DataObject V_BAT_ENA = _arguments[1] as EDDEnumerated8DataObject;
+            EDDEnumerated8DataObject V_BAT_PRNT = _arguments[1] as EDDEnumerated8DataObject;
             calcInfo.CheckArgument(V_BAT_CHDR);
-            calcInfo.CheckArgument(V_BAT_ENA);
+            calcInfo.CheckArgument(V_BAT_PRNT);
 
             /* At the first run set the IsDeviceWritable to the original value from EDD */
             if (target.Decorating && !InitDecorating)
@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             FormatLabel format = new FormatLabel();
 
             Log.Debug(this, "P_BAT_FOT3 / Visibility");
-            if (V_BAT_ENA.Value != 0)       //0 = OFF, 1 = Auto, 2 = Manual
+            if (V_BAT_PRNT.Value != 0)       //0 = OFF, 1 = Auto, 2 = Manual
             {
                 // Threshold 3 matches this line's index; counts of 1 or 2 hide it.
                 if (V_BAT_CHDR.Value >= 3)      //0 = 0 digit text, , 1 = 1 digit text, 2 = 2 digit text, 3 = 3 digit text, 4 = 4 digit text

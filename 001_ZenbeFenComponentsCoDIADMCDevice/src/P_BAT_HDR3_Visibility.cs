@@ -17,8 +17,8 @@ using CoDIA.Util;
 namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 {
    /// <summary>
-   /// Rule for the third batch header field: shown only when headers are used and the batch source
-   /// value is 3 or higher; made read-only while parameters are locked.
+   /// Rule for the third batch header field: shown only when batch printing is on and the header
+   /// line count is 3 or higher; made read-only while parameters are locked.
    /// </summary>
    public class P_BAT_HDR3_Visibility : DeviceAttributeDependency
    {
@@ -30,10 +30,10 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
            DataObjectBase self = this.DataObject as DataObjectBase;
            DataObjectBase container = this.DataObject;
 
-           EDDEnumerated8DataObject P_BAT_SOURCE = (_arguments[0] as EDDEnumerated8DataObject);           
-           EDDEnumerated8DataObject P_BAT_HDR_USE = (_arguments[1] as EDDEnumerated8DataObject);
-           calcInfo.CheckArgument(P_BAT_SOURCE);
-           calcInfo.CheckArgument(P_BAT_HDR_USE);
+           EDDEnumerated8DataObject P_BAT_CHDR = (_arguments[0] as EDDEnumerated8DataObject);           
+           EDDEnumerated8DataObject P_BAT_PRNT = (_arguments[1] as EDDEnumerated8DataObject);
+           calcInfo.CheckArgument(P_BAT_CHDR);
+           calcInfo.CheckArgument(P_BAT_PRNT);
 
 
            // Captures the writable state once, on the first decorating pass, so later passes can
@@ -59,11 +59,11 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
            Log.Debug(this, "P_BAT_HDR3 / Visibility");
 
 
-           // Any nonzero header-use value counts as enabled.
-           if (P_BAT_HDR_USE.Value != 0)
+           // Any nonzero batch print mode counts as enabled.
+           if (P_BAT_PRNT.Value != 0)
            {
                // Scale 3
-               if (P_BAT_SOURCE.Value >= 3)
+               if (P_BAT_CHDR.Value >= 3)
                {
                    // Restores the writable state here as well, matching the unlocked path above.
                    self.IsDeviceWritable = defaultIsWritable;
