@@ -71,8 +71,8 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
         {
             EDDEnumerated8DataObject target = DataObject as EDDEnumerated8DataObject;
             _ = DataObject as EDDEnumerated8DataObject;                
-             var P_AC_APPLICATION = _arguments[0] as EDDEnumerated8DataObject;
-calcInfo.CheckArgument(P_AC_APPLICATION);
+             var P_A1_KIND = _arguments[0] as EDDEnumerated8DataObject;
+calcInfo.CheckArgument(P_A1_KIND);
 				 // The argument order must match the parameter order of GetItemVisibility, since
 				 // the values are passed along by position.
 				 var P_AX_SIGNL_0 = _arguments[1] as EDDEnumerated8DataObject;
@@ -96,7 +96,7 @@ calcInfo.CheckArgument(P_D_FCTN_1);
             // Validity is set by list index z, so the complete list and GlobalCount must describe
             // the same items in the same order.
             for (int z = 0; z < target.EnumList.GlobalCount; z++) {
-               var visible = GetItemVisibility((int)L_list[z].Value, target, P_AC_APPLICATION, P_AX_SIGNL_0, P_AX_SIGNL_1, P_CMP_DEN, P_CMP_MED, P_CMP_MOD, P_CMP_RES, P_D_FCTN_0, P_D_FCTN_1);
+               var visible = GetItemVisibility((int)L_list[z].Value, target, P_A1_KIND, P_AX_SIGNL_0, P_AX_SIGNL_1, P_CMP_DEN, P_CMP_MED, P_CMP_MOD, P_CMP_RES, P_D_FCTN_0, P_D_FCTN_1);
                 target.SetItemValidity(z, visible);
             }
         }
