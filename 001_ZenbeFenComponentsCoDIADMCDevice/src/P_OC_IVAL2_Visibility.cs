@@ -13,8 +13,8 @@ using CoDIA.Extension.Frameworks.DataObjects.Constraints;
 namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 {
     /// <summary>
-    /// Controls the second pulse value parameter. It also depends on output 1's mode, so it stays
-    /// hidden while output 1 is in mode 1, even when output 2 is in pulse mode.
+    /// Controls the second pulse value parameter. It also depends on the pulse width mode
+    /// (P_OC_IVAL1), so it stays hidden while that is 1 (dynamic), even in pulse mode.
     /// </summary>
     public class P_OC_IVAL2_Visibility : DeviceAttributeDependency
     {
@@ -42,14 +42,14 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 
             /* Cast the dependencies (arguments) to their concrete types */
             EDDEnumerated8DataObject OC_CH2 = _arguments[0] as EDDEnumerated8DataObject;
-            // Index 1 is output 1's mode and index 2 is output 2's mode. The order must match the
-            // declared arguments.
-            EDDEnumerated8DataObject OC_MODE1 = _arguments[1] as EDDEnumerated8DataObject;
+            // Index 1 is the output's pulse width mode and index 2 its output mode. The order must
+            // match the declared arguments.
+            EDDEnumerated8DataObject OC_IVAL1 = _arguments[1] as EDDEnumerated8DataObject;
             EDDEnumerated8DataObject OC_MODE2 = _arguments[2] as EDDEnumerated8DataObject;
 
             /* check if the parameters are known, otherwise stop execution not to mess up the values on the device */
             calcInfo.CheckArgument(OC_CH2);
-            calcInfo.CheckArgument(OC_MODE1);
+            calcInfo.CheckArgument(OC_IVAL1);
             calcInfo.CheckArgument(OC_MODE2);
             // The default is saved on the first decorating call only, so a value this rule has
             // already modified is never taken as the default.
@@ -94,9 +94,9 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
                     case EN_OC_CH_List.Items.occ_Volume:
                     case EN_OC_CH_List.Items.occ_EndOfBatch:
 
-                        // Output 1 in mode 1 suppresses this parameter even when output 2 would
-                        // show it.
-                        if (OC_MODE1.Value == 1)
+                        // Pulse width mode 1 (dynamic) suppresses this parameter even when channel
+                        // and output mode would show it.
+                        if (OC_IVAL1.Value == 1)
                         {
                             thisDataObject.IsVisible = false;
                         }
