@@ -37,13 +37,14 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             EDDStringEUCDataObject target = this.DataObject as EDDStringEUCDataObject;
 
             /* Cast the dependencies (arguments) to their concrete types */
-            EDDEnumerated8DataObject OC_UNIT = _arguments[0] as EDDEnumerated8DataObject;
-            // Argument order matters: index 0 is the unit, index 1 the channel, index 2 the mode.
+            EDDEnumerated8DataObject DIM_RES = _arguments[0] as EDDEnumerated8DataObject;
+            // Argument order matters: index 0 is the unit (P_DIM_RES), index 1 the channel, index 2
+            // the mode.
             EDDEnumerated8DataObject OC_CH = _arguments[1] as EDDEnumerated8DataObject;
             EDDEnumerated8DataObject OC_MODE = _arguments[2] as EDDEnumerated8DataObject;
 
             /* check if the parameters are known, otherwise stop execution not to mess up the values on the device */
-            calcInfo.CheckArgument(OC_UNIT);
+            calcInfo.CheckArgument(DIM_RES);
             calcInfo.CheckArgument(OC_CH);
             calcInfo.CheckArgument(OC_MODE);
             // The default writability is captured once on the first decorating call.
@@ -87,7 +88,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
                     case EN_OC_CH_List.Items.occ_Volume:
                         EN_DimVolume_List enums_vol = new EN_DimVolume_List();
                         // The unit enumeration value selects the volume unit text.
-                        fLabel.ReplaceStringValue(thisDataObject as EDDStringEUCDataObject, enums_vol.GetItem(OC_UNIT.Value));
+                        fLabel.ReplaceStringValue(thisDataObject as EDDStringEUCDataObject, enums_vol.GetItem(DIM_RES.Value));
                         break;
                     case EN_OC_CH_List.Items.occ_Off:
                     case EN_OC_CH_List.Items.occ_EndOfBatch:
