@@ -27,42 +27,42 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
       DataObjectBase Self = DataObject as DataObjectBase;
       EDDEnumerated8DataObject Here = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
 
-      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject lowerValueBase = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject;
-      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject upperValueBase = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject;
-      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject lowerValueAO = _arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject;
-      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject lowerValueProf = _arguments[3] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject;
-      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject lowerValueEvent = _arguments[4] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject;
-      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject lowerValueMin = _arguments[5] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject;
-      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject pAOC = _arguments[6] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
-      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject TMU = _arguments[7] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
-      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject uFat = _arguments[8] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject;
-      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject uFtemp = _arguments[9] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject;
-      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject uFmsFlow = _arguments[10] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject;
-      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject uFmvFlow = _arguments[11] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject;
-      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject uFpsFlow = _arguments[12] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject;
-      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject uFMass = _arguments[13] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject;
-      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject AOC1 = _arguments[14] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
-      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject AOC1value = _arguments[15] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject;
-      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject upperValueMax = _arguments[16] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject;
+      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject axEnvP = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject;
+      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject axIo = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject;
+      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject axIu = _arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject;
+      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject axOffst0 = _arguments[3] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject;
+      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject axOffst1 = _arguments[4] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject;
+      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject axOffst = _arguments[5] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject;
+      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject axRange0 = _arguments[6] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject axRange1 = _arguments[7] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject axScalh0 = _arguments[8] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject;
+      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject axScalh1 = _arguments[9] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject;
+      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject axScalh = _arguments[10] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject;
+      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject axScall0 = _arguments[11] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject;
+      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject axScall1 = _arguments[12] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject;
+      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject axScall = _arguments[13] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject;
+      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject axSignl = _arguments[14] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject axSo = _arguments[15] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject;
+      global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject axSu = _arguments[16] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.KFloat32DataObject;
 
       //this "shortcut" assumes parameter is mandatory!
-      calcInfo.CheckArgument(lowerValueBase);
-      calcInfo.CheckArgument(upperValueBase);
-      calcInfo.CheckArgument(lowerValueAO);
-      calcInfo.CheckArgument(lowerValueProf);
-      calcInfo.CheckArgument(lowerValueEvent);
-      calcInfo.CheckArgument(lowerValueMin);
-      calcInfo.CheckArgument(pAOC);
-      calcInfo.CheckArgument(TMU);
-      calcInfo.CheckArgument(uFat);
-      calcInfo.CheckArgument(uFtemp);
-      calcInfo.CheckArgument(uFmsFlow);
-      calcInfo.CheckArgument(uFmvFlow);
-      calcInfo.CheckArgument(uFpsFlow);
-      calcInfo.CheckArgument(uFMass);
-      calcInfo.CheckArgument(AOC1);
-      calcInfo.CheckArgument(AOC1value);
-      calcInfo.CheckArgument(upperValueMax);
+      calcInfo.CheckArgument(axEnvP);
+      calcInfo.CheckArgument(axIo);
+      calcInfo.CheckArgument(axIu);
+      calcInfo.CheckArgument(axOffst0);
+      calcInfo.CheckArgument(axOffst1);
+      calcInfo.CheckArgument(axOffst);
+      calcInfo.CheckArgument(axRange0);
+      calcInfo.CheckArgument(axRange1);
+      calcInfo.CheckArgument(axScalh0);
+      calcInfo.CheckArgument(axScalh1);
+      calcInfo.CheckArgument(axScalh);
+      calcInfo.CheckArgument(axScall0);
+      calcInfo.CheckArgument(axScall1);
+      calcInfo.CheckArgument(axScall);
+      calcInfo.CheckArgument(axSignl);
+      calcInfo.CheckArgument(axSo);
+      calcInfo.CheckArgument(axSu);
       
       //post edit, skip for local properties
       if (Self.Decorating)
@@ -72,25 +72,25 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 
       Log.Debug(this, "P_AX_DIM / PostEditAction");
 
-      // The reset depends on the signal type in AOC1, not on the unit just chosen; the unit only
-      // picks the pressure default below.
-      switch ((EN_SignalAnalogX_List.Items)AOC1.Value)
+      // The reset depends on the signal type in axSignl, not on the unit just chosen; the unit
+      // only picks the pressure default below.
+      switch ((EN_SignalAnalogX_List.Items)axSignl.Value)
       {
         case EN_SignalAnalogX_List.Items.aix_4_20mA:
         case EN_SignalAnalogX_List.Items.aix_0_20mA:
         case EN_SignalAnalogX_List.Items.aix_FixedValue:
-          // For current and fixed-value inputs the ranges go back to fixed defaults: mass 0, mass
-          // flow 100, lower bounds 0, upper base and channel value 100, and the upper maximum 0.
-          getSet.SetValue(uFMass, 0);
-          getSet.SetValue(uFmsFlow, 100);
-          getSet.SetValue(upperValueMax, 0);
-          getSet.SetValue(lowerValueAO, 0);
-          getSet.SetValue(AOC1value, 100);
-          getSet.SetValue(upperValueBase, 100);
-          getSet.SetValue(lowerValueMin, 0);
+          // For current and fixed-value inputs the values go back to fixed defaults: scaling 0 to
+          // 100, lower setpoint and actual value 0, upper setpoint and actual value 100, offset 0.
+          getSet.SetValue(axScall, 0);
+          getSet.SetValue(axScalh, 100);
+          getSet.SetValue(axSu, 0);
+          getSet.SetValue(axIu, 0);
+          getSet.SetValue(axSo, 100);
+          getSet.SetValue(axIo, 100);
+          getSet.SetValue(axOffst, 0);
 
           // Temperature units keep the generic defaults above; each pressure unit instead writes
-          // its own lower base value, given with the digit count passed as the third argument.
+          // its own ambient pressure, given with the digit count passed as the third argument.
           switch ((EN_AnalogX_List.Items)Here.Value)
           {
             //Temperature
@@ -104,24 +104,24 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             //Pressure
             case EN_AnalogX_List.Items.dax_bar_a:
             case EN_AnalogX_List.Items.dax_bar_g:
-              // The same lower base in each pressure unit: 1.013 bar, 14.692 psi, 0.1013 MPa (4
-              // digits, since 3 would round too coarsely) and 406.68 inH2O.
-              getSet.SetValue(lowerValueBase, 1.013f, 3);
+              // The same ambient pressure in each pressure unit: 1.013 bar, 14.692 psi, 0.1013
+              // MPa (4 digits, since 3 would round too coarsely) and 406.68 inH2O.
+              getSet.SetValue(axEnvP, 1.013f, 3);
               break;
 
             case EN_AnalogX_List.Items.dax_psi_a:
             case EN_AnalogX_List.Items.dax_psi_g:
-              getSet.SetValue(lowerValueBase, 14.692f, 3);
+              getSet.SetValue(axEnvP, 14.692f, 3);
               break;
 
             case EN_AnalogX_List.Items.dax_MPa_a:
             case EN_AnalogX_List.Items.dax_MPa_g:
-              getSet.SetValue(lowerValueBase, 0.1013f, 4);
+              getSet.SetValue(axEnvP, 0.1013f, 4);
               break;
 
             case EN_AnalogX_List.Items.dax_inH20_a:
             case EN_AnalogX_List.Items.dax_inH20_g:
-              getSet.SetValue(lowerValueBase, 406.68f, 2);
+              getSet.SetValue(axEnvP, 406.68f, 2);
               break;
           }
 
