@@ -13,8 +13,8 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 {
    /// <summary>
-   /// Switches an analog input's range code to 10 when a digital input is set to a tariff function,
-   /// and back to 0 when it is not.
+   /// Switches a tariff's P_TA_TARIF value to 10 (digital input) when a digital input is set to a
+   /// tariff function, and back to 0 (off) when it is not.
    /// </summary>
    public  class P_D_FCTN_PostEditAction : DeviceFarValueDependency
    {  
@@ -24,10 +24,10 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 
             DataObjectBase myDataObject = this.DataObject as DataObjectBase;
             EDDEnumerated8DataObject mBV_DIG_RDG = this.DataObject as EDDEnumerated8DataObject;
-            EDDEnumerated8DataObject BV_AI1_RG_C = _arguments[0] as EDDEnumerated8DataObject;
-            EDDEnumerated8DataObject BV_AI2_RG_C = _arguments[1] as EDDEnumerated8DataObject;
-            calcInfo.CheckArgument(BV_AI1_RG_C);
-            calcInfo.CheckArgument(BV_AI2_RG_C);
+            EDDEnumerated8DataObject BV_TA_TARIF_0 = _arguments[0] as EDDEnumerated8DataObject;
+            EDDEnumerated8DataObject BV_TA_TARIF_1 = _arguments[1] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(BV_TA_TARIF_0);
+            calcInfo.CheckArgument(BV_TA_TARIF_1);
             if (myDataObject.Decorating)
             {
                 return;
@@ -40,31 +40,31 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             {
             
             case EN_DigFunction_List.Items.dfct_Tarif1:
-                // Tariff 1 applies only to instance 0 and sets the range code of the first analog
-                // input; tariff 2 applies only to instance 1 and the second.
-                if ((((DataObjectBase)myDataObject).LocalInstanceNumber== 0) &&((BV_AI1_RG_C).Value != 10))
+                // Tariff 1 applies only to instance 0 and sets the first tariff's value; tariff 2
+                // applies only to instance 1 and the second.
+                if ((((DataObjectBase)myDataObject).LocalInstanceNumber== 0) &&((BV_TA_TARIF_0).Value != 10))
                 {
-                        (BV_AI1_RG_C).Value = 10;
+                        (BV_TA_TARIF_0).Value = 10;
                     }
                     break;
                 
             case EN_DigFunction_List.Items.dfct_Tarif2:
-                if ((((DataObjectBase)myDataObject).LocalInstanceNumber== 1) && ((BV_AI2_RG_C).Value != 10))
+                if ((((DataObjectBase)myDataObject).LocalInstanceNumber== 1) && ((BV_TA_TARIF_1).Value != 10))
                 {
-                        (BV_AI2_RG_C).Value = 10;
+                        (BV_TA_TARIF_1).Value = 10;
                     }
                     break;
                 
-            // Any other function clears only a code of 10, so a range code the user set to some
+            // Any other function clears only a value of 10, so a tariff value the user set to some
             // other value is kept.
             default:
-                if ((((DataObjectBase)myDataObject).LocalInstanceNumber== 0)&&((BV_AI1_RG_C).Value == 10))
+                if ((((DataObjectBase)myDataObject).LocalInstanceNumber== 0)&&((BV_TA_TARIF_0).Value == 10))
                 {
-                        (BV_AI1_RG_C).Value = 0;
+                        (BV_TA_TARIF_0).Value = 0;
                 }
-                if ((((DataObjectBase)myDataObject).LocalInstanceNumber== 1) && ((BV_AI2_RG_C).Value == 10))
+                if ((((DataObjectBase)myDataObject).LocalInstanceNumber== 1) && ((BV_TA_TARIF_1).Value == 10))
                 {
-                        (BV_AI2_RG_C).Value = 0;
+                        (BV_TA_TARIF_1).Value = 0;
                 }
                 break;
 
