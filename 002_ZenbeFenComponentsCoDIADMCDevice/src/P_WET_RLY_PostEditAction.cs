@@ -7,18 +7,18 @@ using CoDIA.Infrastructure.Logging;
 namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel {
     /// <summary>
     /// Post-edit rule for the digital output type. Choosing an open-collector output forces its
-    /// matching contact argument to 1; the relay and off choices leave both arguments as they are.
+    /// mode (P_OC_MODE) to 1 (state); the relay and off choices leave both arguments as they are.
     /// </summary>
     public class P_WET_RLY_PostEditAction : DeviceFarValueDependency {
         public override void DoCalculate(CalcInfo calcInfo)
         {
             DataObjectBase dO = this.DataObject as DataObjectBase;
             EDDEnumerated8DataObject e8_wet = this.DataObject as EDDEnumerated8DataObject;
-            EDDEnumerated8DataObject e8_rly = _arguments[0] as EDDEnumerated8DataObject;
-            EDDEnumerated8DataObject e8_rambler_status = _arguments[1] as EDDEnumerated8DataObject;
+            EDDEnumerated8DataObject e8_oc_mode_0 = _arguments[0] as EDDEnumerated8DataObject;
+            EDDEnumerated8DataObject e8_oc_mode_1 = _arguments[1] as EDDEnumerated8DataObject;
 
-            calcInfo.CheckArgument((IDataObjectBase)e8_rly);
-            calcInfo.CheckArgument((IDataObjectBase)e8_rambler_status);
+            calcInfo.CheckArgument((IDataObjectBase)e8_oc_mode_0);
+            calcInfo.CheckArgument((IDataObjectBase)e8_oc_mode_1);
             // While decorating, the rule only registers its arguments and writes nothing.
             if (dO.Decorating) {
                 return;
@@ -33,17 +33,17 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel {
                 case EN_DigitalOutput_List.Items.dout_OpenCollector_0:
                     // Write only when the value differs, so an unchanged value is not written
                     // back.
-                    if (e8_rly.Value != 1)
+                    if (e8_oc_mode_0.Value != 1)
                     {
-                        e8_rly.Value = 1;
+                        e8_oc_mode_0.Value = 1;
                     }
                     break;
                 // Open collector 1 acts on the second argument, not on the one used by open
                 // collector 0.
                 case EN_DigitalOutput_List.Items.dout_OpenCollector_1:
-                    if(e8_rambler_status.Value != 1)
+                    if(e8_oc_mode_1.Value != 1)
                     {
-                        e8_rambler_status.Value = 1;
+                        e8_oc_mode_1.Value = 1;
                     }
                     break;
                 case EN_DigitalOutput_List.Items.dout_Off:
