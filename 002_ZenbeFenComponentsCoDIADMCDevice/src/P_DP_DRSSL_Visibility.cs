@@ -28,11 +28,11 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo)
         {
             DataObjectBase targetObject = this.DataObject as DataObjectBase;
-            EDDEnumerated8DataObject BV_D_DPFLOW_10 = _arguments[0] as EDDEnumerated8DataObject;
-            EDDEnumerated8DataObject BV_D_DPFLOW_0 = _arguments[1] as EDDEnumerated8DataObject;
+            EDDEnumerated8DataObject BV_A1_SIGNL = _arguments[0] as EDDEnumerated8DataObject;
+            EDDEnumerated8DataObject BV_DP_MODEL = _arguments[1] as EDDEnumerated8DataObject;
 
-            calcInfo.CheckArgument(BV_D_DPFLOW_10);
-            calcInfo.CheckArgument(BV_D_DPFLOW_0);
+            calcInfo.CheckArgument(BV_A1_SIGNL);
+            calcInfo.CheckArgument(BV_DP_MODEL);
             
             // Captured only once, on the first decorating pass.
             if (targetObject.Decorating && !InitDecorating)
@@ -55,10 +55,10 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             FormatLabel formatLabel = new FormatLabel();
 
             Log.Debug(this, "P_DP_DRSSL / Visibility");
-            // The parameter applies only when BV_D_DPFLOW_10 equals 10.
-            if (BV_D_DPFLOW_10.Value == 10)
+            // The parameter applies only when BV_A1_SIGNL equals 10 (DP flow).
+            if (BV_A1_SIGNL.Value == 10)
             {
-                switch ((EN_DPFlow_Model_List.Items)BV_D_DPFLOW_0.Value)
+                switch ((EN_DPFlow_Model_List.Items)BV_DP_MODEL.Value)
                 {
                     // The orifice, nozzle and Venturi models show this parameter with writability
                     // restored.

@@ -28,11 +28,11 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo)
         {
             DataObjectBase targetObject = this.DataObject as DataObjectBase;
-            EDDEnumerated8DataObject BV_D_DPFLOW_10 = _arguments[0] as EDDEnumerated8DataObject;
-            EDDEnumerated8DataObject BV_D_DPFLOW_0 = _arguments[1] as EDDEnumerated8DataObject;
+            EDDEnumerated8DataObject BV_A1_SIGNL = _arguments[0] as EDDEnumerated8DataObject;
+            EDDEnumerated8DataObject BV_DP_MODEL = _arguments[1] as EDDEnumerated8DataObject;
 
-            calcInfo.CheckArgument(BV_D_DPFLOW_10);
-            calcInfo.CheckArgument(BV_D_DPFLOW_0);
+            calcInfo.CheckArgument(BV_A1_SIGNL);
+            calcInfo.CheckArgument(BV_DP_MODEL);
             
             // Captured only on the first decorating pass, so later passes do not pick up a state
             // this rule set itself.
@@ -56,10 +56,11 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             FormatLabel formatLabel = new FormatLabel();
 
             Log.Debug(this, "P_DP_KFACT / Visibility");
-            // The factor matters only when BV_D_DPFLOW_10 equals 10. Any other value hides it.
-            if (BV_D_DPFLOW_10.Value == 10)
+            // The factor matters only when BV_A1_SIGNL equals 10 (DP flow). Any other value hides
+            // it.
+            if (BV_A1_SIGNL.Value == 10)
             {
-                switch ((EN_DPFlow_Model_List.Items)BV_D_DPFLOW_0.Value)
+                switch ((EN_DPFlow_Model_List.Items)BV_DP_MODEL.Value)
                 {
                     // The orifice, nozzle, Venturi, V-Cone and Gilflo models hide this parameter.
                     case EN_DPFlow_Model_List.Items.dfm_BlendeEck:

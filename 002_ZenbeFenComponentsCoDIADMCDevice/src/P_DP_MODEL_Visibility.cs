@@ -28,9 +28,9 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
         public override void DoCalculate(CalcInfo calcInfo)
         {
             DataObjectBase targetObject = this.DataObject as DataObjectBase;
-            EDDEnumerated8DataObject BV_D_DPFLOW_10 = _arguments[0] as EDDEnumerated8DataObject;
+            EDDEnumerated8DataObject BV_A1_SIGNL = _arguments[0] as EDDEnumerated8DataObject;
 
-            calcInfo.CheckArgument(BV_D_DPFLOW_10);
+            calcInfo.CheckArgument(BV_A1_SIGNL);
             
             // Captured only once, on the first decorating pass.
             if (targetObject.Decorating && !InitDecorating)
@@ -54,9 +54,9 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             FormatLabel formatLabel = new FormatLabel();
 
             Log.Debug(this, "P_DP_MODEL / Visibility");
-            // The model choice is shown only when BV_D_DPFLOW_10 equals 10 and is hidden for any
-            // other value.
-            if (BV_D_DPFLOW_10.Value == 10)
+            // The model choice is shown only when BV_A1_SIGNL equals 10 (DP flow) and is hidden for
+            // any other value.
+            if (BV_A1_SIGNL.Value == 10)
             {
                 targetObject.IsDeviceWritable = defaultIsWritable;
                 targetObject.IsVisible = true;
