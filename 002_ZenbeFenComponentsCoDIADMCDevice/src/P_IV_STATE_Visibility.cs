@@ -19,8 +19,8 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
         {
             DataObjectBase target = DataObject as DataObjectBase;
             _ = DataObject as EDDEnumerated8DataObject;                
-             var P_AC_APPLICATION = _arguments[0] as EDDEnumerated8DataObject;
-calcInfo.CheckArgument(P_AC_APPLICATION);
+             var P_IV_WHAT = _arguments[0] as EDDEnumerated8DataObject;
+calcInfo.CheckArgument(P_IV_WHAT);
         							
             // Writability is captured only once, on the first decorating pass, so later passes
             // compare against the original setting rather than a value this rule already changed.
@@ -42,7 +42,7 @@ calcInfo.CheckArgument(P_AC_APPLICATION);
 
              // Only the volume flow, warm and cold temperature channels show the state, and always
              // read-only; every other channel, including unknown values, hides it.
-             switch((EN_AppChannels_List.Items) P_AC_APPLICATION.Value) {
+             switch((EN_AppChannels_List.Items) P_IV_WHAT.Value) {
 				case EN_AppChannels_List.Items.ach_Off:
 							target.IsVisible = false;
 								break;

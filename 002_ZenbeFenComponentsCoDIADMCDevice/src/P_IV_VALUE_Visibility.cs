@@ -19,8 +19,8 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
         {
             DataObjectBase target = DataObject as DataObjectBase;
             _ = DataObject as EDDEnumerated8DataObject;                
-             var P_AC_APPLICATION = _arguments[0] as EDDEnumerated8DataObject;
-calcInfo.CheckArgument(P_AC_APPLICATION);
+             var P_IV_WHAT = _arguments[0] as EDDEnumerated8DataObject;
+calcInfo.CheckArgument(P_IV_WHAT);
         							
             // The first decorating pass records the original writability once; later passes never
             // overwrite it.
@@ -39,7 +39,7 @@ calcInfo.CheckArgument(P_AC_APPLICATION);
             FormatLabel fmt = new FormatLabel(); 
             Log.Debug(this, "P_IV_VALUE / Visibility");
 
-             if(P_AC_APPLICATION.Value != 0)
+             if(P_IV_WHAT.Value != 0)
             {
 	  	 target.IsDeviceWritable = false;
 	   	target.IsVisible = true;
