@@ -7,7 +7,7 @@ using ZenbeFen.Components.CoDIA.DMC.DeviceModel;
 namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 {
 	/// <summary>
-	/// Shows the P_OC_CH parameter only for interface value 2, and makes it read-only while locked.
+	/// Shows the P_OC_CH parameter only for output mode 2 (pulse), and makes it read-only while locked.
 	/// </summary>
 	public class P_OC_CH_Visibility : DeviceAttributeDependency
 	{                 
@@ -18,8 +18,8 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
         {
             DataObjectBase target = DataObject as DataObjectBase;
             _ = DataObject as EDDEnumerated8DataObject;                
-             var P_OC_CH_INTRFCE = _arguments[0] as EDDEnumerated8DataObject;
-calcInfo.CheckArgument(P_OC_CH_INTRFCE);
+             var P_OC_MODE = _arguments[0] as EDDEnumerated8DataObject;
+calcInfo.CheckArgument(P_OC_MODE);
         							
             if (target.Decorating && !InitDecorating)                    
             {
@@ -36,7 +36,7 @@ calcInfo.CheckArgument(P_OC_CH_INTRFCE);
             FormatLabel fmt = new FormatLabel(); 
             Log.Debug(this, "P_OC_CH / Visibility");
 
-             if(P_OC_CH_INTRFCE.Value == 2)
+             if(P_OC_MODE.Value == 2)
             {
 	  	 target.IsDeviceWritable = defaultIsWritable;
 	   	target.IsVisible = true;
