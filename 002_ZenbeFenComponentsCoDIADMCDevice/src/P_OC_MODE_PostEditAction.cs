@@ -32,10 +32,10 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             EDDEnumerated8DataObject target = this.DataObject as EDDEnumerated8DataObject;
 
             /* Cast the dependencies (arguments) to their concrete types */
-            EDDEnumerated8DataObject check_mode1 = _arguments[0] as EDDEnumerated8DataObject;
+            EDDEnumerated8DataObject OC_CH = _arguments[0] as EDDEnumerated8DataObject;
 
             /* check if the parameters are known, otherwise stop execution not to mess up the values on the device */
-            calcInfo.CheckArgument(check_mode1);
+            calcInfo.CheckArgument(OC_CH);
 
             // Changes on the decorating pass are skipped so that loading the model does not
             // rewrite device values.
@@ -64,9 +64,9 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 
             // The argument is written only when it is non-zero, which avoids writing a value that
             // is already 0.
-            if (check_mode1.Value != 0)
+            if (OC_CH.Value != 0)
             {
-                check_mode1.Value = (byte)0;
+                OC_CH.Value = (byte)0;
             }
             #endregion
         }
