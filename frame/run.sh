@@ -4,7 +4,7 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 exe=frame/bin/Debug/net48/ZenbeFen.Components.CoDIA.DTM.ExampleFrame.exe
-if [ ! -f "$exe" ] || [ -n "$(find 00* common start stubs frame -name '*.cs*' -newer "$exe" -print -quit)" ]; then
+if [ ! -f "$exe" ] || [ -n "$(find ZenbeFen.* common start stubs frame -name '*.cs*' -newer "$exe" -print -quit)" ]; then
   log=$(mktemp)
   dotnet build frame/ZenbeFen.Components.CoDIA.DTM.ExampleFrame.csproj -nologo -v q >"$log" 2>&1 || { cat "$log"; exit 1; }
   rm -f "$log"
