@@ -22,19 +22,19 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
       EDDContainerDataObject _parent = this.DataObject as EDDContainerDataObject;
       
       // The stuff of our arguments
-      EDDU8DataObject MenuItem0 = _arguments[0] as EDDU8DataObject;
-      EDDEnumerated8DataObject MenuItem1 = _arguments[1] as EDDEnumerated8DataObject;
-      calcInfo.CheckArgument(MenuItem0);
-      calcInfo.CheckArgument(MenuItem1);
+      EDDU8DataObject BV_BAT_RECC = _arguments[0] as EDDU8DataObject;
+      EDDEnumerated8DataObject BV_BAT_RECP = _arguments[1] as EDDEnumerated8DataObject;
+      calcInfo.CheckArgument(BV_BAT_RECC);
+      calcInfo.CheckArgument(BV_BAT_RECP);
       // The stuff I need
       FormatLabel formatLabel = new FormatLabel();
       Log.Debug(this, "M_M_EXPERT_M_APP_APP_BINF_APP_BRCP / Visibility");
 
-      if(MenuItem1.Value == 1)
+      if(BV_BAT_RECP.Value == 1)
       {
         // Instance numbers start at 0, so a count of 3 shows instances 0, 1 and 2. A count of 0
         // hides them all.
-        if(_this.LocalInstanceNumber < MenuItem0.Value)
+        if(_this.LocalInstanceNumber < BV_BAT_RECC.Value)
         {
         _this.IsVisible = true;
         }
