@@ -21,14 +21,14 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
       EDDContainerDataObject _parent = this.DataObject as EDDContainerDataObject;
       
       // The stuff of our arguments
-      EDDEnumerated8DataObject MenuItem0 = _arguments[0] as EDDEnumerated8DataObject;
-      calcInfo.CheckArgument(MenuItem0);
+      EDDEnumerated8DataObject BV_OPT_COM = _arguments[0] as EDDEnumerated8DataObject;
+      calcInfo.CheckArgument(BV_OPT_COM);
       // The stuff I need
       FormatLabel formatLabel = new FormatLabel();
       Log.Debug(this, "M_M_EXPERT_M_APP_APP_BPRN / Visibility");
 
       // USB only, M-Bus, RS485 and any unnamed value all reach default and hide the menu.
-      switch((EN_OptComm_List.Items)MenuItem0.Value)
+      switch((EN_OptComm_List.Items)BV_OPT_COM.Value)
       {
         case EN_OptComm_List.Items.ocom_RS232:
         {
