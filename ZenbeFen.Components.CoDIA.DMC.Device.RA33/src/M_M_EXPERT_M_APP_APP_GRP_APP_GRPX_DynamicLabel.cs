@@ -22,15 +22,15 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
       EDDContainerDataObject _parent = this.DataObject as EDDContainerDataObject;
       
       // The stuff of our arguments
-      EDDStringEUCDataObject MenuItem0 = _arguments[0] as EDDStringEUCDataObject;
-      calcInfo.CheckArgument(MenuItem0);
+      EDDStringEUCDataObject BV_GP_NAME = _arguments[0] as EDDStringEUCDataObject;
+      calcInfo.CheckArgument(BV_GP_NAME);
 
       // The stuff I need
       FormatLabel formatLabel = new FormatLabel();
       Log.Debug(this, "M_M_EXPERT_M_APP_APP_GRP_APP_GRPX / DynamicLabel");
 
       // The text is replaced first, so the active mark is added to the new name.
-      formatLabel.ReplaceText(_this, MenuItem0.Value);
+      formatLabel.ReplaceText(_this, BV_GP_NAME.Value);
 
       DeviceGetterSetter deviceGetterSetter = new DeviceGetterSetter(_this);
       // Whether the group is active is decided per instance, by this instance's local number.
