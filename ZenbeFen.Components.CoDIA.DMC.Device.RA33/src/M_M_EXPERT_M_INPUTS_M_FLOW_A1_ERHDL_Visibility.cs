@@ -21,15 +21,15 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
       EDDContainerDataObject _parent = this.DataObject as EDDContainerDataObject;
       
       // The stuff of our arguments
-      EDDEnumerated8DataObject MenuItem0 = _arguments[0] as EDDEnumerated8DataObject;
-      calcInfo.CheckArgument(MenuItem0);
+      EDDEnumerated8DataObject BV_A1_SIGNL = _arguments[0] as EDDEnumerated8DataObject;
+      calcInfo.CheckArgument(BV_A1_SIGNL);
       // The stuff I need
       FormatLabel formatLabel = new FormatLabel();
       Log.Debug(this, "M_M_EXPERT_M_INPUTS_M_FLOW_A1_ERHDL / Visibility");
       
       // The raw values are compared directly, so any value outside those four, including one not
       // in the list, shows the menu.
-      if(MenuItem0.Value != 0 && MenuItem0.Value != 3 && MenuItem0.Value != 4 && MenuItem0.Value != 5)
+      if(BV_A1_SIGNL.Value != 0 && BV_A1_SIGNL.Value != 3 && BV_A1_SIGNL.Value != 4 && BV_A1_SIGNL.Value != 5)
       {
         _this.IsVisible = true;
       }
