@@ -22,8 +22,8 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
       EDDContainerDataObject _parent = this.DataObject as EDDContainerDataObject;
       
       // The stuff of our arguments
-      EDDEnumerated8DataObject MenuItem0 = _arguments[0] as EDDEnumerated8DataObject;
-      calcInfo.CheckArgument(MenuItem0);
+      EDDEnumerated8DataObject BV_A1_SIGNL = _arguments[0] as EDDEnumerated8DataObject;
+      calcInfo.CheckArgument(BV_A1_SIGNL);
       // The stuff I need
       FormatLabel formatLabel = new FormatLabel();
       Log.Debug(this, "M_M_EXPERT_M_INPUTS_M_FLOW_A1_MWK / Visibility");
@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
       // The raw 8-bit value is cast to the enum, so a value with no named item falls to default
       // and hides the menu. Listing the other items changes nothing, they only document that those
       // modes hide it.
-      switch((EN_SignalAnalog1_List.Items)MenuItem0.Value)
+      switch((EN_SignalAnalog1_List.Items)BV_A1_SIGNL.Value)
       {
         case EN_SignalAnalog1_List.Items.ai1_4_20mA:
         case EN_SignalAnalog1_List.Items.ai1_0_20mA:
