@@ -21,15 +21,15 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
       EDDContainerDataObject _parent = this.DataObject as EDDContainerDataObject;
       
       // The stuff of our arguments
-      EDDEnumerated8DataObject MenuItem0 = _arguments[0] as EDDEnumerated8DataObject;
-      calcInfo.CheckArgument(MenuItem0);
+      EDDEnumerated8DataObject BV_AX_SIGNL = _arguments[0] as EDDEnumerated8DataObject;
+      calcInfo.CheckArgument(BV_AX_SIGNL);
       // The stuff I need
       FormatLabel formatLabel = new FormatLabel();
       Log.Debug(this, "M_M_EXPERT_M_INPUTS_M_TEMPX_AX_CVD / Visibility");
       
       // Compared as a raw number, not as an enum item, so this stays tied to the numbering of the
       // argument's list.
-      if(MenuItem0.Value == 6)
+      if(BV_AX_SIGNL.Value == 6)
       {
         _this.IsVisible = true;
       }
