@@ -21,14 +21,14 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
       EDDContainerDataObject _parent = this.DataObject as EDDContainerDataObject;
       
       // The stuff of our arguments
-      EDDEnumerated8DataObject MenuItem0 = _arguments[0] as EDDEnumerated8DataObject;
-      calcInfo.CheckArgument(MenuItem0);
+      EDDEnumerated8DataObject BV_AX_SIGNL = _arguments[0] as EDDEnumerated8DataObject;
+      calcInfo.CheckArgument(BV_AX_SIGNL);
       // The stuff I need
       FormatLabel formatLabel = new FormatLabel();
       Log.Debug(this, "M_M_EXPERT_M_INPUTS_M_TEMPX_AX_ERHDL / Visibility");
       
       // Only 0 hides the menu. Every other value shows it, including values with no named item.
-      if(MenuItem0.Value != 0)
+      if(BV_AX_SIGNL.Value != 0)
       {
         _this.IsVisible = true;
       }
