@@ -22,15 +22,15 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
       EDDContainerDataObject _parent = this.DataObject as EDDContainerDataObject;
       
       // The stuff of our arguments
-      EDDEnumerated8DataObject MenuItem0 = _arguments[0] as EDDEnumerated8DataObject;
-      calcInfo.CheckArgument(MenuItem0);
+      EDDEnumerated8DataObject BV_AX_SIGNL = _arguments[0] as EDDEnumerated8DataObject;
+      calcInfo.CheckArgument(BV_AX_SIGNL);
       // The stuff I need
       FormatLabel formatLabel = new FormatLabel();
       Log.Debug(this, "M_M_EXPERT_M_INPUTS_M_TEMPX_AX_MWK_T / Visibility");
       
       // A raw value with no named item falls to default and hides the menu. The listed hidden
       // items only document the split.
-      switch((EN_SignalAnalogX_List.Items)MenuItem0.Value)
+      switch((EN_SignalAnalogX_List.Items)BV_AX_SIGNL.Value)
       {
         case EN_SignalAnalogX_List.Items.aix_Pt100iec:
         case EN_SignalAnalogX_List.Items.aix_Pt500iec:
