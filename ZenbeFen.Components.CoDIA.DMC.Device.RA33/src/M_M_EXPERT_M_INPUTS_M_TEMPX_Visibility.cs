@@ -21,15 +21,15 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
       EDDContainerDataObject _parent = this.DataObject as EDDContainerDataObject;
       
       // The stuff of our arguments
-      EDDEnumerated8DataObject MenuItem0 = _arguments[0] as EDDEnumerated8DataObject;
-      calcInfo.CheckArgument(MenuItem0);
+      EDDEnumerated8DataObject BV_OPT_COMP = _arguments[0] as EDDEnumerated8DataObject;
+      calcInfo.CheckArgument(BV_OPT_COMP);
       // The stuff I need
       FormatLabel formatLabel = new FormatLabel();
       Log.Debug(this, "M_M_EXPERT_M_INPUTS_M_TEMPX / Visibility");
       
       // Only the raw value 1 counts. Renumbering the argument's items would silently change which
       // setting shows the menu.
-      if(MenuItem0.Value == 1)
+      if(BV_OPT_COMP.Value == 1)
       {
         _this.IsVisible = true;
       }
