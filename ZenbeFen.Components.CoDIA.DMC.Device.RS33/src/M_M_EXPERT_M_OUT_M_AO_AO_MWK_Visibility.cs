@@ -22,18 +22,18 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
       EDDContainerDataObject _parent = this.DataObject as EDDContainerDataObject;
       
       // The stuff of our arguments
-      EDDEnumerated8DataObject MenuItem0 = _arguments[0] as EDDEnumerated8DataObject;
-      EDDEnumerated8DataObject MenuItem1 = _arguments[1] as EDDEnumerated8DataObject;
-      calcInfo.CheckArgument(MenuItem0);
-      calcInfo.CheckArgument(MenuItem1);
+      EDDEnumerated8DataObject BV_AO_CH = _arguments[0] as EDDEnumerated8DataObject;
+      EDDEnumerated8DataObject BV_AO_MODE = _arguments[1] as EDDEnumerated8DataObject;
+      calcInfo.CheckArgument(BV_AO_CH);
+      calcInfo.CheckArgument(BV_AO_MODE);
       // The stuff I need
       FormatLabel formatLabel = new FormatLabel();
       Log.Debug(this, "M_M_EXPERT_M_OUT_M_AO_AO_MWK / Visibility");
 
       // If the first setting is 0, the mode is never looked at and the menu stays hidden.
-      if(MenuItem0.Value > 0)
+      if(BV_AO_CH.Value > 0)
       {
-        switch((EN_AO_Mode_List.Items)MenuItem1.Value)
+        switch((EN_AO_Mode_List.Items)BV_AO_MODE.Value)
         {
           case EN_AO_Mode_List.Items.aom_4_20mA:
           case EN_AO_Mode_List.Items.aom_0_20mA:
