@@ -22,13 +22,13 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
       EDDContainerDataObject _parent = this.DataObject as EDDContainerDataObject;
       
       // The stuff of our arguments
-      EDDEnumerated8DataObject MenuItem0 = _arguments[0] as EDDEnumerated8DataObject;
-      calcInfo.CheckArgument(MenuItem0);
+      EDDEnumerated8DataObject BV_OPT_AO = _arguments[0] as EDDEnumerated8DataObject;
+      calcInfo.CheckArgument(BV_OPT_AO);
       // The stuff I need
       FormatLabel formatLabel = new FormatLabel();
       Log.Debug(this, "M_M_EXPERT_M_OUT_OUT_OC / Visibility");
       
-      if(MenuItem0.Value != 0)
+      if(BV_OPT_AO.Value != 0)
       {
         _this.IsVisible = true;
       }
