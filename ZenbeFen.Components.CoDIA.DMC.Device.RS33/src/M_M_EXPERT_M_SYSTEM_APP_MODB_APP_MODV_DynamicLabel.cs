@@ -10,15 +10,15 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
         {
             var currentObject = this.DataObject as EDDMenuDataObject;
             var theDataObject = this.DataObject;
-            var dataObject0 = _arguments[0] as EDDEnumerated8DataObject;
-            calcInfo.CheckArgument(dataObject0);
+            var BV_FB_VALUE = _arguments[0] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(BV_FB_VALUE);
             var formatLabel = new FormatLabel();
             Log.Debug(this, "M_M_EXPERT_M_SYSTEM_APP_MODB_APP_MODV / DynamicLabel");
             // Each instance owns three consecutive numbers, for example instance 1 covers 3 to 5.
             int firstItem = currentObject.LocalInstanceNumber * 3;
             // The active mark needs successful numbering and a non-zero first argument; if
             // numbering fails, the value check is skipped.
-            if (formatLabel.AddNumberToMenu(currentObject, firstItem, firstItem + 2) && dataObject0.Value != 0)
+            if (formatLabel.AddNumberToMenu(currentObject, firstItem, firstItem + 2) && BV_FB_VALUE.Value != 0)
             {
                 formatLabel.AddActiveToMenu(currentObject);
             }
