@@ -10,19 +10,19 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
         {
             var currentObject = this.DataObject as EDDMenuDataObject;
             var theDataObject = this.DataObject;
-            var dataObject0 = _arguments[0] as EDDU8DataObject;
-            var dataObject1 = _arguments[1] as EDDEnumerated8DataObject;
-            calcInfo.CheckArgument(dataObject0);
-            calcInfo.CheckArgument(dataObject1);
+            var BV_BAT_RECC = _arguments[0] as EDDU8DataObject;
+            var BV_BAT_RECP = _arguments[1] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(BV_BAT_RECC);
+            calcInfo.CheckArgument(BV_BAT_RECP);
             var formatLabel = new FormatLabel();
             Log.Debug(this, "M_M_SETUP_M_ESETUP_M_APP_APP_BINF_APP_BRCP / Visibility");
             // Both conditions must hold: the second argument must equal 1, and the instance number
             // must be below the first argument's count.
-            if (dataObject1.Value == 1)
+            if (BV_BAT_RECP.Value == 1)
             {
                 // The comparison is strict, so a count of 3 shows instances 0, 1 and 2, and a
                 // count of 0 hides them all.
-                if (currentObject.LocalInstanceNumber < dataObject0.Value)
+                if (currentObject.LocalInstanceNumber < BV_BAT_RECC.Value)
                 {
                     currentObject.IsVisible = true;
                 }
