@@ -10,13 +10,13 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
         {
             var currentObject = this.DataObject as EDDMenuDataObject;
             var theDataObject = this.DataObject;
-            var dataObject0 = _arguments[0] as EDDEnumerated8DataObject;
-            calcInfo.CheckArgument(dataObject0);
+            var BV_OPT_COM = _arguments[0] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(BV_OPT_COM);
             var formatLabel = new FormatLabel();
             Log.Debug(this, "M_M_SETUP_M_ESETUP_M_APP_APP_BPRN / Visibility");
             // Only ocom_RS232 shows the menu; every other option, including values outside the
             // enumeration, falls to default and hides it.
-            switch ((EN_OptComm_List.Items)dataObject0.Value)
+            switch ((EN_OptComm_List.Items)BV_OPT_COM.Value)
             {
                 case EN_OptComm_List.Items.ocom_RS232:
                     currentObject.IsVisible = true;
