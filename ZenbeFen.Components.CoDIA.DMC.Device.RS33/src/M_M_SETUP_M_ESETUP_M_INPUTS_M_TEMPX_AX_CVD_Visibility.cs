@@ -14,11 +14,11 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
         {
             var currentObject = this.DataObject as EDDMenuDataObject;
             var theDataObject = this.DataObject;
-            var dataObject0 = _arguments[0] as EDDEnumerated8DataObject;
-            calcInfo.CheckArgument(dataObject0);
+            var BV_AX_SIGNL = _arguments[0] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(BV_AX_SIGNL);
             var formatLabel = new FormatLabel();
             Log.Debug(this, "M_M_SETUP_M_ESETUP_M_INPUTS_M_TEMPX_AX_CVD / Visibility");
-            if (dataObject0.Value == 6)
+            if (BV_AX_SIGNL.Value == 6)
             {
                 currentObject.IsVisible = true;
             }
