@@ -14,11 +14,11 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
         {
             var currentObject = this.DataObject as EDDMenuDataObject;
             var theDataObject = this.DataObject;
-            var dataObject0 = _arguments[0] as EDDEnumerated8DataObject;
-            calcInfo.CheckArgument(dataObject0);
+            var BV_OPT_COMP = _arguments[0] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(BV_OPT_COMP);
             var formatLabel = new FormatLabel();
             Log.Debug(this, "M_M_SETUP_M_ESETUP_M_INPUTS_M_TEMPX / Visibility");
-            if (dataObject0.Value == 1)
+            if (BV_OPT_COMP.Value == 1)
             {
                 currentObject.IsVisible = true;
             }
