@@ -10,12 +10,12 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
         {
             var currentObject = this.DataObject as EDDMenuDataObject;
             var theDataObject = this.DataObject;
-            var dataObject0 = _arguments[0] as EDDEnumerated8DataObject;
-            calcInfo.CheckArgument(dataObject0);
+            var BV_OPT_AO = _arguments[0] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(BV_OPT_AO);
             var formatLabel = new FormatLabel();
             Log.Debug(this, "M_M_SETUP_M_ESETUP_M_OUT_OUT_OC / Visibility");
             // Any non-zero value of the first argument shows the menu; only 0 hides it.
-            if (dataObject0.Value != 0)
+            if (BV_OPT_AO.Value != 0)
             {
                 currentObject.IsVisible = true;
             }
