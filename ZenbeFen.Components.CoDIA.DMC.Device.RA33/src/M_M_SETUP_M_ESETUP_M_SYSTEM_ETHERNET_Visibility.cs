@@ -10,13 +10,13 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
         {
             var currentObject = this.DataObject as EDDMenuDataObject;
             var theDataObject = this.DataObject;
-            var dataObject0 = _arguments[0] as EDDEnumerated8DataObject;
-            calcInfo.CheckArgument(dataObject0);
+            var BV_OPT_COM = _arguments[0] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(BV_OPT_COM);
             var formatLabel = new FormatLabel();
             Log.Debug(this, "M_M_SETUP_M_ESETUP_M_SYSTEM_ETHERNET / Visibility");
             // Shows the menu only when the first argument equals exactly 1; any other value hides
             // it.
-            if (dataObject0.Value == 1)
+            if (BV_OPT_COM.Value == 1)
             {
                 currentObject.IsVisible = true;
             }
