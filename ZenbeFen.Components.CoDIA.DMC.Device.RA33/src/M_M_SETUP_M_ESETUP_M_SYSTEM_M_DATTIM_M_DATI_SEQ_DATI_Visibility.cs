@@ -10,13 +10,13 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
         {
             var currentObject = this.DataObject as EDDMenuDataObject;
             var theDataObject = this.DataObject;
-            var dataObject0 = _arguments[0] as EDDEnumerated8DataObject;
-            calcInfo.CheckArgument(dataObject0);
+            var BV_CANCHGDT = _arguments[0] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(BV_CANCHGDT);
             var formatLabel = new FormatLabel();
             Log.Debug(this, "M_M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM_M_DATI_SEQ_DATI / Visibility");
             // Shows the menu only when the first argument equals exactly 1; any other value hides
             // it.
-            if (dataObject0.Value == 1)
+            if (BV_CANCHGDT.Value == 1)
             {
                 currentObject.IsVisible = true;
             }
