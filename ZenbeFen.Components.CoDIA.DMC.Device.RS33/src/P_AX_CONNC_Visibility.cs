@@ -27,9 +27,9 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
       ProfileDataObject Profile = this.DataObject;
 
       //this "shortcut" assumes parameter is mandatory!
-      EDDEnumerated8DataObject aicon = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+      EDDEnumerated8DataObject BV_AX_SIGNL = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
 
-      calcInfo.CheckArgument(aicon);
+      calcInfo.CheckArgument(BV_AX_SIGNL);
 
       #region Default writability
       // The writability seen on the first Decorating call becomes the baseline restored whenever
@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 
       // Every other signal type, Off included, hides the parameter; the Pt types reapply the
       // baseline writability.
-      switch ((EN_SignalAnalogX_List.Items)aicon.Value)
+      switch ((EN_SignalAnalogX_List.Items)BV_AX_SIGNL.Value)
       {
         case EN_SignalAnalogX_List.Items.aix_Pt100iec:
         case EN_SignalAnalogX_List.Items.aix_Pt500iec:
