@@ -27,9 +27,9 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
       ProfileDataObject Profile = this.DataObject;
 
       //this "shortcut" assumes parameter is mandatory!
-      EDDEnumerated8DataObject aicon = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+      EDDEnumerated8DataObject BV_AX_SIGNL = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
 
-      calcInfo.CheckArgument(aicon);
+      calcInfo.CheckArgument(BV_AX_SIGNL);
 
       #region Default writability
       // Captured once during decoration so a later lock can be undone by restoring this baseline.
@@ -57,7 +57,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
       FormatLabel format = new FormatLabel();
       Log.Debug(this, "P_AX_DAMP / Visibility");
 
-      switch ((EN_SignalAnalogX_List.Items)aicon.Value)
+      switch ((EN_SignalAnalogX_List.Items)BV_AX_SIGNL.Value)
       {
         case EN_SignalAnalogX_List.Items.aix_4_20mA:
         case EN_SignalAnalogX_List.Items.aix_0_20mA:
