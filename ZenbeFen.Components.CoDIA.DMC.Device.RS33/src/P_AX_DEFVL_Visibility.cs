@@ -27,9 +27,9 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
       ProfileDataObject Profile = this.DataObject;
 
       //this "shortcut" assumes parameter is mandatory!
-      EDDEnumerated8DataObject aicon = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
+      EDDEnumerated8DataObject BV_AX_SIGNL = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
 
-      calcInfo.CheckArgument(aicon);
+      calcInfo.CheckArgument(BV_AX_SIGNL);
 
       #region Default writability
       // Baseline writability is taken once, on the first Decorating call.
@@ -57,7 +57,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
       FormatLabel format = new FormatLabel();
       Log.Debug(this, "P_AX_DEFVL / Visibility");
 
-      if (aicon.Value == 7)
+      if (BV_AX_SIGNL.Value == 7)
       {
         Self.IsDeviceWritable = defaultIsWritable;
         Self.IsVisible = true;
