@@ -17,8 +17,8 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
       public override void DoCalculate(CalcInfo calcInfo)
       {
         DataObjectBase Self = DataObject as DataObjectBase;
-        EDDEnumerated8DataObject aicon = _arguments[0] as EDDEnumerated8DataObject;
-        calcInfo.CheckArgument(aicon);
+        EDDEnumerated8DataObject BV_AX_SIGNL = _arguments[0] as EDDEnumerated8DataObject;
+        calcInfo.CheckArgument(BV_AX_SIGNL);
 
         if (Self.Decorating && !InitDecorating)
         {
@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
         Self.IsDeviceWritable = defaultIsWritable;
 
         Log.Debug(this, "P_AX_SCALL / Visibility");
-        switch ((EN_SignalAnalogX_List.Items)aicon.Value)
+        switch ((EN_SignalAnalogX_List.Items)BV_AX_SIGNL.Value)
         {
         case EN_SignalAnalogX_List.Items.aix_4_20mA:
         case EN_SignalAnalogX_List.Items.aix_0_20mA:
