@@ -45,9 +45,9 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             DeviceDataObject local = this.DataObject as DeviceDataObject;
 			           
             // Note !!! The device parameters must be referenced beforehand
-            EDDEnumerated8DataObject a1	= this._arguments[0] as EDDEnumerated8DataObject;
+            EDDEnumerated8DataObject BV_A1_KIND	= this._arguments[0] as EDDEnumerated8DataObject;
 
-            calcInfo.CheckArgument(a1);
+            calcInfo.CheckArgument(BV_A1_KIND);
 
             Log.Debug(this, "P_CMP_RES / ChoiceVisibility");
 
@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             for (int i = 0; i < localObject.EnumList.GlobalCount; i++)
             {
                 //Select or modify properties within this block - start
-				bool res = GetItemVisibility((int)items[i].Value, localObject, a1);
+				bool res = GetItemVisibility((int)items[i].Value, localObject, BV_A1_KIND);
                 // Validity is set by the item's index i, so the copied list must keep the same
                 // order as the object's enumeration.
                 localObject.SetItemValidity(i, res);
