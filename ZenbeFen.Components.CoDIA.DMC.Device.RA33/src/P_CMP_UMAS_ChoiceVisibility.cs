@@ -84,8 +84,8 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             EDDEnumerated8DataObject _V_CMP_UMAS = (this.DataObject as EDDEnumerated8DataObject);
             DataObjectBase target = this.DataObject as DataObjectBase;
 
-            EDDEnumerated8DataObject arg0 = _arguments[0] as EDDEnumerated8DataObject;
-            calcInfo.CheckArgument(arg0);
+            EDDEnumerated8DataObject BV_A1_KIND = _arguments[0] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(BV_A1_KIND);
 
             Log.Debug(this, "P_CMP_UMAS / ChoiceVisibility");
 
@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             // assumes both have the same length and order.
             for (int i = 0; i < _V_CMP_UMAS.EnumList.GlobalCount; i++)
             {
-                bool visible = GetItemVisibility((int)ItemsList[i].Value, _V_CMP_UMAS, arg0);
+                bool visible = GetItemVisibility((int)ItemsList[i].Value, _V_CMP_UMAS, BV_A1_KIND);
                 _V_CMP_UMAS.SetItemValidity(i, visible);
             }
         }
