@@ -24,9 +24,9 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             DataObjectBase target = this.DataObject as DataObjectBase;
             EDDEnumerated8DataObject _V_DHCP_IP = this.DataObject as EDDEnumerated8DataObject;
 
-            EDDEnumerated8DataObject arg0 = _arguments[0] as EDDEnumerated8DataObject;
+            EDDEnumerated8DataObject BV_DHCP = _arguments[0] as EDDEnumerated8DataObject;
 
-            calcInfo.CheckArgument(arg0);
+            calcInfo.CheckArgument(BV_DHCP);
 
             if (target.Decorating && !InitDecorating)
             {
@@ -57,7 +57,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 
                 // When the first argument is 1 the parameter is shown but always read-only,
                 // ignoring the default writability captured while decorating.
-                if (arg0.Value == 1)
+                if (BV_DHCP.Value == 1)
                 {
                     target.IsDeviceWritable = false;
                     target.IsVisible = true;
