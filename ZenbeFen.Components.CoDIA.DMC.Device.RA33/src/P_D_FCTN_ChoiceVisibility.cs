@@ -98,10 +98,10 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 
             // Argument order matters. The first argument is passed as the value for instance 1 and
             // the second as the value for instance 0.
-            EDDEnumerated8DataObject arg0 = _arguments[0] as EDDEnumerated8DataObject;
-            EDDEnumerated8DataObject arg1 = _arguments[1] as EDDEnumerated8DataObject;
-            calcInfo.CheckArgument(arg0);
-            calcInfo.CheckArgument(arg1);
+            EDDEnumerated8DataObject BV_D_FCTN_1 = _arguments[0] as EDDEnumerated8DataObject;
+            EDDEnumerated8DataObject BV_D_FCTN_0 = _arguments[1] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(BV_D_FCTN_1);
+            calcInfo.CheckArgument(BV_D_FCTN_0);
 
             Log.Debug(this, "P_D_FCTN / ChoiceVisibility");
 
@@ -109,7 +109,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 
             for (int i = 0; i < _V_D_FCTN.EnumList.GlobalCount; i++)
             {
-                bool visible = GetItemVisibility((int)ItemsList[i].Value, _V_D_FCTN, arg0, arg1);
+                bool visible = GetItemVisibility((int)ItemsList[i].Value, _V_D_FCTN, BV_D_FCTN_1, BV_D_FCTN_0);
                 _V_D_FCTN.SetItemValidity(i, visible);
             }
         }
