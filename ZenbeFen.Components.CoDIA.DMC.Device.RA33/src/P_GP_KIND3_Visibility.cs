@@ -23,8 +23,8 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
     public override void DoCalculate(CalcInfo calcInfo)
     {
       DataObjectBase target = DataObject as DataObjectBase;
-      EDDEnumerated8DataObject arg0 = _arguments[0] as EDDEnumerated8DataObject;
-      calcInfo.CheckArgument(arg0);
+      EDDEnumerated8DataObject BV_GP_VAL3 = _arguments[0] as EDDEnumerated8DataObject;
+      calcInfo.CheckArgument(BV_GP_VAL3);
 
       // The writable state is captured once, on the first call during decorating, and reused later
       // to restore writability after a device unlock.
@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 
       // The parameter is shown only when the selected channel is the volume channel; any other
       // channel hides it.
-      if ((int)arg0.Value == (int)EN_AppChannels_List.Items.ach_Volume)
+      if ((int)BV_GP_VAL3.Value == (int)EN_AppChannels_List.Items.ach_Volume)
       {
         target.IsDeviceWritable = defaultIsWritable;
         target.IsVisible = true;
