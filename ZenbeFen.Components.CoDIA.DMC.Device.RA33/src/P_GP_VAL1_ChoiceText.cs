@@ -91,16 +91,16 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
       EDDEnumerated8DataObject target = DataObject as EDDEnumerated8DataObject;
       DataObjectBase data = DataObject as DataObjectBase;
       // The argument order must match GetItemText: kind, medium, mode, then result.
-      EDDEnumerated8DataObject arg0 = _arguments[0] as EDDEnumerated8DataObject;
-      EDDEnumerated8DataObject arg1 = _arguments[1] as EDDEnumerated8DataObject;
-      EDDEnumerated8DataObject arg2 = _arguments[2] as EDDEnumerated8DataObject;
-      EDDEnumerated8DataObject arg3 = _arguments[3] as EDDEnumerated8DataObject;
+      EDDEnumerated8DataObject BV_A1_KIND = _arguments[0] as EDDEnumerated8DataObject;
+      EDDEnumerated8DataObject BV_CMP_MED = _arguments[1] as EDDEnumerated8DataObject;
+      EDDEnumerated8DataObject BV_CMP_MOD = _arguments[2] as EDDEnumerated8DataObject;
+      EDDEnumerated8DataObject BV_CMP_RES = _arguments[3] as EDDEnumerated8DataObject;
 
 
-      calcInfo.CheckArgument(arg0);
-      calcInfo.CheckArgument(arg1);
-      calcInfo.CheckArgument(arg2);
-      calcInfo.CheckArgument(arg3);
+      calcInfo.CheckArgument(BV_A1_KIND);
+      calcInfo.CheckArgument(BV_CMP_MED);
+      calcInfo.CheckArgument(BV_CMP_MOD);
+      calcInfo.CheckArgument(BV_CMP_RES);
 
       Log.Debug(this, "P_GP_VAL1 / ChoiceText");
 
@@ -110,7 +110,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
       // list.
       for (int i = 0; i < target.EnumList.GlobalCount; i++)
       {
-        LocalizedStringValue choice = GetItemText((int)list[i].Value, i, target, arg0, arg1, arg2, arg3);
+        LocalizedStringValue choice = GetItemText((int)list[i].Value, i, target, BV_A1_KIND, BV_CMP_MED, BV_CMP_MOD, BV_CMP_RES);
         if (choice != null)
           fmt.ReplaceItemText(target, i, choice);
       }
