@@ -109,28 +109,28 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
       // The argument order must match the GetItemVisibility parameters: kind, two signal sources,
       // batch mode, compensation density, medium, mode, result, and then the two digital
       // functions.
-      EDDEnumerated8DataObject arg0 = _arguments[0] as EDDEnumerated8DataObject;
-      EDDEnumerated8DataObject arg1 = _arguments[1] as EDDEnumerated8DataObject;
-      EDDEnumerated8DataObject arg2 = _arguments[2] as EDDEnumerated8DataObject;
-      EDDEnumerated8DataObject arg3 = _arguments[3] as EDDEnumerated8DataObject;
-      EDDEnumerated8DataObject arg4 = _arguments[4] as EDDEnumerated8DataObject;
-      EDDEnumerated8DataObject arg5 = _arguments[5] as EDDEnumerated8DataObject;
-      EDDEnumerated8DataObject arg6 = _arguments[6] as EDDEnumerated8DataObject;
-      EDDEnumerated8DataObject arg7 = _arguments[7] as EDDEnumerated8DataObject;
-      EDDEnumerated8DataObject arg8 = _arguments[8] as EDDEnumerated8DataObject;
-      EDDEnumerated8DataObject arg9 = _arguments[9] as EDDEnumerated8DataObject;
+      EDDEnumerated8DataObject BV_A1_KIND = _arguments[0] as EDDEnumerated8DataObject;
+      EDDEnumerated8DataObject BV_AX_SIGNL_0 = _arguments[1] as EDDEnumerated8DataObject;
+      EDDEnumerated8DataObject BV_AX_SIGNL_1 = _arguments[2] as EDDEnumerated8DataObject;
+      EDDEnumerated8DataObject BV_BAT_MODE = _arguments[3] as EDDEnumerated8DataObject;
+      EDDEnumerated8DataObject BV_CMP_DEN = _arguments[4] as EDDEnumerated8DataObject;
+      EDDEnumerated8DataObject BV_CMP_MED = _arguments[5] as EDDEnumerated8DataObject;
+      EDDEnumerated8DataObject BV_CMP_MOD = _arguments[6] as EDDEnumerated8DataObject;
+      EDDEnumerated8DataObject BV_CMP_RES = _arguments[7] as EDDEnumerated8DataObject;
+      EDDEnumerated8DataObject BV_D_FCTN_0 = _arguments[8] as EDDEnumerated8DataObject;
+      EDDEnumerated8DataObject BV_D_FCTN_1 = _arguments[9] as EDDEnumerated8DataObject;
 
       // Each argument is checked before its value is read below.
-      calcInfo.CheckArgument(arg0);
-      calcInfo.CheckArgument(arg1);
-      calcInfo.CheckArgument(arg2);
-      calcInfo.CheckArgument(arg3);
-      calcInfo.CheckArgument(arg4);
-      calcInfo.CheckArgument(arg5);
-      calcInfo.CheckArgument(arg6);
-      calcInfo.CheckArgument(arg7);
-      calcInfo.CheckArgument(arg8);
-      calcInfo.CheckArgument(arg9);
+      calcInfo.CheckArgument(BV_A1_KIND);
+      calcInfo.CheckArgument(BV_AX_SIGNL_0);
+      calcInfo.CheckArgument(BV_AX_SIGNL_1);
+      calcInfo.CheckArgument(BV_BAT_MODE);
+      calcInfo.CheckArgument(BV_CMP_DEN);
+      calcInfo.CheckArgument(BV_CMP_MED);
+      calcInfo.CheckArgument(BV_CMP_MOD);
+      calcInfo.CheckArgument(BV_CMP_RES);
+      calcInfo.CheckArgument(BV_D_FCTN_0);
+      calcInfo.CheckArgument(BV_D_FCTN_1);
 
       Log.Debug(this, "P_GP_VAL1 / ChoiceVisibility");
 
@@ -140,7 +140,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
       // valid again.
       for (int i = 0; i < target.EnumList.GlobalCount; i++)
       {
-        bool visibility = GetItemVisibility((int)list[i].Value, target, arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9);
+        bool visibility = GetItemVisibility((int)list[i].Value, target, BV_A1_KIND, BV_AX_SIGNL_0, BV_AX_SIGNL_1, BV_BAT_MODE, BV_CMP_DEN, BV_CMP_MED, BV_CMP_MOD, BV_CMP_RES, BV_D_FCTN_0, BV_D_FCTN_1);
         target.SetItemValidity(i, visibility);
       }
     }
