@@ -23,8 +23,8 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
     public override void DoCalculate(CalcInfo calcInfo)
     {
       DataObjectBase target = DataObject as DataObjectBase;
-      EDDEnumerated8DataObject arg0 = _arguments[0] as EDDEnumerated8DataObject;
-      calcInfo.CheckArgument(arg0);
+      EDDEnumerated8DataObject BV_DHCP = _arguments[0] as EDDEnumerated8DataObject;
+      calcInfo.CheckArgument(BV_DHCP);
 
       // The writable state is captured once, on the first call during decorating, and reused later
       // to restore writability after a device unlock.
@@ -54,7 +54,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
       Log.Debug(this, "P_IP / Visibility");
 
       // The parameter is visible only when the argument value is 0.
-      if ((byte)arg0.Value == 0)
+      if ((byte)BV_DHCP.Value == 0)
       {
         target.IsDeviceWritable = defaultIsWritable;
         target.IsVisible = true;
