@@ -24,8 +24,8 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
     public override void DoCalculate(CalcInfo calcInfo)
     {
       DataObjectBase target = DataObject as DataObjectBase;
-      EDDEnumerated8DataObject arg0 = _arguments[0] as EDDEnumerated8DataObject;
-      calcInfo.CheckArgument(arg0);
+      EDDEnumerated8DataObject BV_IV_WHAT = _arguments[0] as EDDEnumerated8DataObject;
+      calcInfo.CheckArgument(BV_IV_WHAT);
 
       if (target.Decorating && !InitDecorating)
       {
@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 
       // Only the flow and the two temperature channels show the raw value, and always as
       // read-only; all other channels hide it.
-      switch ((EN_AppChannels_List.Items)arg0.Value)
+      switch ((EN_AppChannels_List.Items)BV_IV_WHAT.Value)
       {
         case EN_AppChannels_List.Items.ach_Off:
           target.IsVisible = false;
