@@ -23,14 +23,14 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
         {
             DataObjectBase target = DataObject as DataObjectBase;
             EDDU16DataObject rvp = DataObject as EDDU16DataObject ;
-            var rl_0 = _arguments[0] as EDDU16DataObject;
-            var rl_1 = _arguments[1] as EDDU16DataObject;
-            calcInfo.CheckArgument(rl_0);
-            calcInfo.CheckArgument(rl_1);
+            var BV_PORT = _arguments[0] as EDDU16DataObject;
+            var BV_WEB_PORT = _arguments[1] as EDDU16DataObject;
+            calcInfo.CheckArgument(BV_PORT);
+            calcInfo.CheckArgument(BV_WEB_PORT);
             DeviceGetterSetter gs = new DeviceGetterSetter(target);   
             FormatLabel fmt = new FormatLabel(); 
             Log.Debug(this, "P_MOD_PORT / Check");
-            var error = Check(rvp, rl_0, rl_1);
+            var error = Check(rvp, BV_PORT, BV_WEB_PORT);
             // On failure, the error text is set on the target before false is returned.
             if(error.Length > 0)
             {
