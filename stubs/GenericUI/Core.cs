@@ -260,8 +260,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Core
     }
 
     /// <summary>
-    /// One-shot timer: Start arms it for TimeOut milliseconds (a Start while armed or while the
-    /// handler runs is ignored); Elapsed is raised on the SynchronizingObject's thread when set.
+    /// One-shot timer: Start arms it for TimeOut milliseconds (a Start while armed is ignored; one
+    /// while the handler runs arms it again); Elapsed is raised on the SynchronizingObject's thread when set.
     /// </summary>
     public class ThreadPoolTimer
     {
@@ -283,7 +283,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Core
         {
             lock (_Lock)
             {
-                if (_Closed || _Armed || _Executing)
+                if (_Closed || _Armed)
                 {
                     return;
                 }

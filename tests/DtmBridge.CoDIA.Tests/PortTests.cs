@@ -1,5 +1,6 @@
 using System;
 using System.Threading;
+using CoDIA.BasicDataTypes;
 using CoDIA.Infrastructure.Exceptions;
 using ZenbeFen.Frameworks.GenericUI.Data.DtmDataTypes;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.Data;
@@ -64,6 +65,9 @@ namespace DtmBridge.CoDIA.Tests
                 Assert.Equal(DtmConnectionState.Connected, info.ConnectionState);
                 Assert.Equal("de", info.GetLanguageId);
                 Assert.True(info.GetPrivateDialogEnabled());
+                Assert.Equal(DtmDatasetState.NotModified, info.DatasetState);
+                module.Services.SetFrameworkValue("DatasetState.IsDatasetValid", new BooleanValue(false));
+                Assert.True(SpinWait.SpinUntil(() => info.DatasetState == DtmDatasetState.Invalid, 5000), "an invalid dataset that is not modified shows " + info.DatasetState);
 
                 IDtmFunction upload = module.Bridge.DtmFunction("Upload");
                 UiThread.Flush();

@@ -1009,9 +1009,9 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
 					if (!skipSynchronization)
 					{
 						onCodiaThread = UIThreadInformation.IsUIThread();
-						// A synchronize request is issued only when the caller is already on the
-						// UI thread. Off the UI thread the sequence finishes at once.
-						synchronize = onCodiaThread;
+						// A synchronize request is issued only when the caller is off the UI
+						// thread. On the UI thread the sequence finishes at once.
+						synchronize = !onCodiaThread;
 						if (synchronize)
 						{
 							disposedBeforeSynchronize = IsDisposed;

@@ -992,10 +992,9 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.Data
         /// </returns>
         private DtmDatasetState CalcDatasetState()
         {
-            // Worked outcomes: not modified gives NotModified whatever the validity; modified and
-            // valid gives Modified; modified and invalid gives Invalid. Validity alone never
-            // changes the result.
-            DtmDatasetState datasetState = DtmDatasetState.NotModified;
+            // Worked outcomes: invalid gives Invalid whether modified or not; valid gives
+            // Modified when modified, else NotModified.
+            DtmDatasetState datasetState = _DatasetValid ? DtmDatasetState.NotModified : DtmDatasetState.Invalid;
 
             if (_DatasetModified)
             {

@@ -392,9 +392,9 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.Observers
 				ObserverUpdate observerUpdate = new ObserverUpdate(observer, value);
 				_ObserverUpdates.Enqueue(observerUpdate);
 
-				// The timer is not restarted while a drain is running; that drain picks up the new
-				// item, or the timer is restarted after it finishes.
-				if (_ConsumeObserverUpdatesTimer.ElapsedEventExecuting == false)
+				// The timer is restarted while a drain is running too: that drain may have made
+				// its last look at the queue already, and then only the restart picks up the item.
+				if (_ConsumeObserverUpdatesTimer.ElapsedEventExecuting == false || _ObserverUpdates.Count > 0)
 				{
 					_ConsumeObserverUpdatesTimer.Start();
 				}
